@@ -1,0 +1,363 @@
+public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
+{
+    /// <summary>
+    /// Entry of the chain. Each later method either stops on a nonzero result code or passes
+    /// straight on to the next, so the order of calls here is the order of the steps.
+    /// </summary>
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int foz()
+    {
+        byte[] buf = fla;
+
+        // These nine calls cover one unbroken area from 5464 to 9463. For example, 5479 + 1985 =
+        // 7464 and 7465 + 1999 = 9464. If a length changes, the offsets after it must shift by the
+        // same amount.
+        frm(buf, 5464, 1U);
+        frm(buf, 5465, 8U);
+        frm(buf, 5473, 2U);
+        frm(buf, 5475, 1U);
+        frm(buf, 5476, 1U);
+        frm(buf, 5477, 2U);
+        frm(buf, 5479, 1985U);
+        frm(buf, 7464, 1U);
+        frm(buf, 7465, 1999U);
+
+        // The field is held at -1 only for the length of the call and then restored, so the
+        // caller's value survives the call.
+        int __VPA037ADD3C_ = __VPA037ADD3C;
+        __VPA037ADD3C = -1;
+        fqu();
+        __VPA037ADD3C = __VPA037ADD3C_;
+
+        // The five pairs run 5479–5526 and 11002–11049, with lengths 12, 10, 8, 8 and 10. Each
+        // pair must keep the same offset step on both sides.
+        fry(buf, 5479, buf, 11002, 12U);
+        fry(buf, 5491, buf, 11014, 10U);
+
+        fry(buf, 5501, buf, 11024, 8U);
+        fry(buf, 5509, buf, 11032, 8U);
+
+        fry(buf, 5517, buf, 11040, 10U);
+
+        // The value 70 at 5475 is set just before fpe runs. fpc sets 78 at the same place for its
+        // own pass.
+        frs(buf, 5475, 70);
+        int __VPA037ADDA0_ = __VPA037ADDA0;
+        __VPA037ADDA0 = -1;
+        fpe();
+        __VPA037ADDA0 = __VPA037ADDA0_;
+        return fpa();
+    }
+
+    /// <summary>
+    /// Check point after a step. A nonzero code is copied to __SSS and the chain ends with 0. Zero
+    /// lets the next step run. The later check methods all follow this rule, each on its own field.
+    /// </summary>
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpa()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372ADBC;
+        if ((rc__VPA0372ADBC = __VPA0372ADBC) != 0)
+        {
+            __SSS = rc__VPA0372ADBC;
+            return 0;
+        }
+
+        return fpb();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpb()
+    {
+        byte[] buf = fla;
+
+        return fpc();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpc()
+    {
+        byte[] buf = fla;
+
+        // The same area is cleared again here. Whatever foz placed in 5464–9463, including the
+        // data from the pairs at 5479, does not reach the steps after this one.
+        frm(buf, 5464, 1U);
+        frm(buf, 5465, 8U);
+        frm(buf, 5473, 2U);
+        frm(buf, 5475, 1U);
+        frm(buf, 5476, 1U);
+        frm(buf, 5477, 2U);
+        frm(buf, 5479, 1985U);
+        frm(buf, 7464, 1U);
+        frm(buf, 7465, 1999U);
+
+        frs(buf, 5475, 78);
+        // As in foz, the field is held at -1 only while fpe runs and then restored.
+        int __VPA037ADDA0_ = __VPA037ADDA0;
+        __VPA037ADDA0 = -1;
+        fpe();
+        __VPA037ADDA0 = __VPA037ADDA0_;
+        return fpd();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpd()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372AFD4;
+        if ((rc__VPA0372AFD4 = __VPA0372AFD4) != 0)
+        {
+            __SSS = rc__VPA0372AFD4;
+            return 0;
+        }
+
+        return fpe();
+    }
+
+    /// <summary>
+    /// Pass-through methods such as this one only hand on to the next method. The chain goes
+    /// through them in turn, so adding a step means placing it in this sequence.
+    /// </summary>
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpe()
+    {
+        byte[] buf = fla;
+
+        return fpf();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpg()
+    {
+        byte[] buf = fla;
+
+        // This checks the field that fpc and foz restore after fpe. So the value it tests is the
+        // one from before those calls, not -1.
+        int rc__VPA037ADDA0;
+        if ((rc__VPA037ADDA0 = __VPA037ADDA0) != 0)
+        {
+            __SSS = rc__VPA037ADDA0;
+            return 0;
+        }
+
+        return fph();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fph()
+    {
+        byte[] buf = fla;
+
+        return fpi();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpj()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA03556FC4;
+        if ((rc__VPA03556FC4 = __VPA03556FC4) != 0)
+        {
+            __SSS = rc__VPA03556FC4;
+            return 0;
+        }
+
+        return fpk();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpk()
+    {
+        byte[] buf = fla;
+
+        return fpl();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpm()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA03557808;
+        if ((rc__VPA03557808 = __VPA03557808) != 0)
+        {
+            __SSS = rc__VPA03557808;
+            return 0;
+        }
+
+        return fpn();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpn()
+    {
+        byte[] buf = fla;
+
+        return fpo();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpp()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372AF70;
+        if ((rc__VPA0372AF70 = __VPA0372AF70) != 0)
+        {
+            __SSS = rc__VPA0372AF70;
+            return 0;
+        }
+
+        return fpq();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpq()
+    {
+        byte[] buf = fla;
+
+        return fpr();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fps()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA03557F0C;
+        if ((rc__VPA03557F0C = __VPA03557F0C) != 0)
+        {
+            __SSS = rc__VPA03557F0C;
+            return 0;
+        }
+
+        return fpt();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpt()
+    {
+        byte[] buf = fla;
+
+        return fpu();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpv()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372AEA8;
+        if ((rc__VPA0372AEA8 = __VPA0372AEA8) != 0)
+        {
+            __SSS = rc__VPA0372AEA8;
+            return 0;
+        }
+
+        return fpw();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpw()
+    {
+        byte[] buf = fla;
+
+        return fpx();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpy()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA03694D10;
+        if ((rc__VPA03694D10 = __VPA03694D10) != 0)
+        {
+            __SSS = rc__VPA03694D10;
+            return 0;
+        }
+
+        return fpz();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpz()
+    {
+        byte[] buf = fla;
+
+        return fqa();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqb()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372AF0C;
+        if ((rc__VPA0372AF0C = __VPA0372AF0C) != 0)
+        {
+            __SSS = rc__VPA0372AF0C;
+            return 0;
+        }
+
+        return fqc();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqc()
+    {
+        byte[] buf = fla;
+
+        return fqd();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqe()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372AA4C;
+        if ((rc__VPA0372AA4C = __VPA0372AA4C) != 0)
+        {
+            __SSS = rc__VPA0372AA4C;
+            return 0;
+        }
+
+        return fqf();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqf()
+    {
+        byte[] buf = fla;
+
+        return fqg();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqh()
+    {
+        byte[] buf = fla;
+
+        int rc__VPA0372ABC0;
+        if ((rc__VPA0372ABC0 = __VPA0372ABC0) != 0)
+        {
+            __SSS = rc__VPA0372ABC0;
+            return 0;
+        }
+
+        return fqi();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqi()
+    {
+        byte[] buf = fla;
+
+        return fqj();
+    }
+}

@@ -1,0 +1,1027 @@
+using Fujitsu.COBOL;
+using Fujitsu.COBOL.Runtime.OmeLib;
+
+public sealed partial class Kq0baa10 : Program {
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int bw() {
+        // The nine ranges below are contiguous. 222848+1 = 222849, +8 = 222857, +2 = 222859, +1 =
+        // 222860, +1 = 222861, +2 = 222863, +1985 = 224848, +1 = 224849, and +1999 reaches 226848.
+        // Every trace step repeats this same block before it fills in its own values.
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        // This must come after the hr block, because the hr call at 222859 also touches this byte
+        // and would overwrite the marker. The "before" traces write 70 here and the "after" traces
+        // write 78.
+        hw(data, 222859, 70);
+        {
+            // The routine's return slot is set to -1 for the duration of the call and restored
+            // straight after, so the caller's value survives a nested perform. The restore is only
+            // correct while it stays directly after the call.
+            int ebfuncretin_167 = this.__VPA03C826F0;
+            this.__VPA03C826F0 = -1;
+            this.fr();
+            this.__VPA03C826F0 = ebfuncretin_167;
+        }
+        // This copies 10 key bytes into the area that starts at 222863. It happens after the first
+        // perform and before the trace call, so the trace sees the keys as they stand at that
+        // point.
+        hz(data, 222863, data, 229048, 10u);
+        {
+            int ebfuncretin_169 = this.__VPA03C82F94;
+            this.__VPA03C82F94 = -1;
+            this.cc();
+            this.__VPA03C82F94 = ebfuncretin_169;
+        }
+        // bw does not return on its own; it falls through the chain to bx and onward. The value
+        // that comes back is whatever the end of that chain returns.
+        return this.bx();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int bx() {
+        byte[] data = this.s;
+        int ebtemp_171;
+        // This is the shared status check. A nonzero slot value is handed to __SSS and the method
+        // returns 0, which stops the fall-through. When the slot is zero, control moves on to the
+        // next step.
+        if ((ebtemp_171 = this.__VPA039698C4) != 0) {
+            this.__SSS = ebtemp_171;
+            return 0;
+        }
+        return this.bz();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int bz() {
+        byte[] data = this.s;
+        return this.ca();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ca() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        // This is the "after" variant of the trace header. It matches bw, except that the marker
+        // byte is 78 and no keys are copied.
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_172 = this.__VPA03C82F94;
+            this.__VPA03C82F94 = -1;
+            this.cc();
+            this.__VPA03C82F94 = ebfuncretin_172;
+        }
+        return this.cb();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cb() {
+        byte[] data = this.s;
+        int ebtemp_174;
+        if ((ebtemp_174 = this.__VPA0396996C) != 0) {
+            this.__SSS = ebtemp_174;
+            return 0;
+        }
+        return this.cc();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cd() {
+        byte[] data = this.s;
+        int ebtemp_175;
+        if ((ebtemp_175 = this.__VPA03C82F94) != 0) {
+            this.__SSS = ebtemp_175;
+            return 0;
+        }
+        return this.ce();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ce() {
+        byte[] data = this.s;
+        return this.cf();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cg() {
+        byte[] data = this.s;
+        int ebtemp_176;
+        if ((ebtemp_176 = this.__VPA03969A9C) != 0) {
+            this.__SSS = ebtemp_176;
+            return 0;
+        }
+        return this.ch();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ch() {
+        byte[] data = this.s;
+        return this.ci();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ci() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 70);
+        {
+            // ci and cl pair around cn in the same way that bw and ca pair around their steps. The
+            // same slot, __VPA03CA4008, is saved and restored in both.
+            int ebfuncretin_177 = this.__VPA03CA4008;
+            this.__VPA03CA4008 = -1;
+            this.cn();
+            this.__VPA03CA4008 = ebfuncretin_177;
+        }
+        return this.cj();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cj() {
+        byte[] data = this.s;
+        int ebtemp_179;
+        if ((ebtemp_179 = this.__VPA03664CF4) != 0) {
+            this.__SSS = ebtemp_179;
+            return 0;
+        }
+        return this.ck();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ck() {
+        byte[] data = this.s;
+        return this.cl();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cl() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_180 = this.__VPA03CA4008;
+            this.__VPA03CA4008 = -1;
+            this.cn();
+            this.__VPA03CA4008 = ebfuncretin_180;
+        }
+        return this.cm();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cm() {
+        byte[] data = this.s;
+        int ebtemp_182;
+        if ((ebtemp_182 = this.__VPA036650F0) != 0) {
+            this.__SSS = ebtemp_182;
+            return 0;
+        }
+        return this.cn();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int co() {
+        byte[] data = this.s;
+        int ebtemp_183;
+        if ((ebtemp_183 = this.__VPA03CA4008) != 0) {
+            this.__SSS = ebtemp_183;
+            return 0;
+        }
+        return this.cp();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cp() {
+        byte[] data = this.s;
+        return this.cq();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cr() {
+        byte[] data = this.s;
+        int ebtemp_184;
+        if ((ebtemp_184 = this.__VPA03664FC0) != 0) {
+            this.__SSS = ebtemp_184;
+            return 0;
+        }
+        return this.cs();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cs() {
+        byte[] data = this.s;
+        return this.ct();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cu() {
+        byte[] data = this.s;
+        int ebtemp_185;
+        if ((ebtemp_185 = this.__VPA036647A4) != 0) {
+            this.__SSS = ebtemp_185;
+            return 0;
+        }
+        return this.cv();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cv() {
+        byte[] data = this.s;
+        return this.cw();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cw() {
+        byte[] data = this.s;
+        bool done = false;
+        // W is a 48-byte scratch area. The three tests use separate slices starting at 7, 23 and
+        // 39, so no test reads the output of an earlier conversion.
+        byte[] W = new byte[48];
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_187 = this.__VPA03CA5884;
+            this.__VPA03CA5884 = -1;
+            this.gv();
+            this.__VPA03CA5884 = ebfuncretin_187;
+        }
+        // The first layout applies only when the 20 bytes at 234226 compare equal to a blank
+        // (result 0). When it is taken and it() returns 0, three fields are copied: 10 bytes, then
+        // 8, then 8.
+        if (cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) == 0) {
+            cnv88.cnvMF88TH(W, 7, 9, 1, data, 234246, 9, 3);
+            if (it(W, 15, 64, 7, 8, 15, 64L, 1, 9, 64L) == 0) {
+                // Layout one ends at 222881+8 = 222889. Anything later in the area keeps whatever
+                // it held before this call.
+                hz(data, 222863, data, 235032, 10u);
+                hz(data, 222873, data, 234936, 8u);
+                hz(data, 222881, data, 234944, 8u);
+                done = true;
+            }
+        }
+        // Both the second and third tests need the 20-byte field to be non-blank. The first one
+        // whose it() condition holds wins, because done blocks the tests after it.
+        if (!done && cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) != 0) {
+            cnv88.cnvMF88TH(W, 23, 9, 1, data, 234246, 9, 3);
+            // This test wants it() > 0, while the other two want == 0. Changing it to == 0 would
+            // change which layout is chosen.
+            if (it(W, 31, 64, 23, 8, 31, 64L, 1, 9, 64L) > 0) {
+                hz(data, 222863, data, 235032, 10u);
+                // Layout two offsets: 222863+10 = 222873, +20 = 222893, +10 = 222903, +8 = 222911.
+                // The 20-byte field moves every later field out.
+                hz(data, 222873, data, 234992, 20u);
+                hz(data, 222893, data, 234926, 10u);
+                hz(data, 222903, data, 234936, 8u);
+                hz(data, 222911, data, 234944, 8u);
+                done = true;
+            }
+        }
+        if (!done && cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) != 0) {
+            cnv88.cnvMF88TH(W, 39, 9, 1, data, 234246, 9, 3);
+            if (it(W, 47, 64, 39, 8, 47, 64L, 1, 9, 64L) == 0) {
+                // Layout three drops the 10-byte field taken from 234926. Its 8-byte fields
+                // therefore sit at 222893 and 222901, not at 222903 and 222911.
+                hz(data, 222863, data, 235032, 10u);
+                hz(data, 222873, data, 234992, 20u);
+                hz(data, 222893, data, 234936, 8u);
+                hz(data, 222901, data, 234944, 8u);
+                done = true;
+            }
+        }
+        // This is the fallback when no test matched. That includes a blank field whose it() result
+        // was nonzero, and a non-blank field that failed both of its tests. Offsets: 222863+10 =
+        // 222873, +10 = 222883, +8 = 222891.
+        if (!done) {
+            hz(data, 222863, data, 235032, 10u);
+            hz(data, 222873, data, 234926, 10u);
+            hz(data, 222883, data, 234936, 8u);
+            hz(data, 222891, data, 234944, 8u);
+        }
+        {
+            // The trace step runs only after one of the four layouts above has filled the key
+            // area.
+            int ebfuncretin_189 = this.__VPA03CA5A80;
+            this.__VPA03CA5A80 = -1;
+            this.db();
+            this.__VPA03CA5A80 = ebfuncretin_189;
+        }
+        return this.cx();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cx() {
+        byte[] data = this.s;
+        int ebtemp_191;
+        if ((ebtemp_191 = this.__VPA03665374) != 0) {
+            this.__SSS = ebtemp_191;
+            return 0;
+        }
+        return this.cy();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cy() {
+        byte[] data = this.s;
+        return this.cz();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int cz() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_192 = this.__VPA03CA5A80;
+            this.__VPA03CA5A80 = -1;
+            this.db();
+            this.__VPA03CA5A80 = ebfuncretin_192;
+        }
+        return this.da();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int da() {
+        byte[] data = this.s;
+        int ebtemp_194;
+        if ((ebtemp_194 = this.__VPA036653D8) != 0) {
+            this.__SSS = ebtemp_194;
+            return 0;
+        }
+        return this.db();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dc() {
+        byte[] data = this.s;
+        int ebtemp_195;
+        if ((ebtemp_195 = this.__VPA03CA5A80) != 0) {
+            this.__SSS = ebtemp_195;
+            return 0;
+        }
+        return this.dd();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dd() {
+        byte[] data = this.s;
+        return this.de();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int df() {
+        byte[] data = this.s;
+        int ebtemp_196;
+        if ((ebtemp_196 = this.__VPA03647268) != 0) {
+            this.__SSS = ebtemp_196;
+            return 0;
+        }
+        return this.dg();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dg() {
+        byte[] data = this.s;
+        return this.dh();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dh() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_197 = this.__VPA03CA5884;
+            this.__VPA03CA5884 = -1;
+            this.gv();
+            this.__VPA03CA5884 = ebfuncretin_197;
+        }
+        // Here the keys are 12, 10, 8 and 8 bytes long and packed end to end: 222863+12 = 222875,
+        // +10 = 222885, +8 = 222893.
+        hz(data, 222863, data, 234914, 12u);
+        hz(data, 222875, data, 234926, 10u);
+        hz(data, 222885, data, 234936, 8u);
+        hz(data, 222893, data, 234944, 8u);
+        {
+            int ebfuncretin_199 = this.__VPA03CB8EB8;
+            this.__VPA03CB8EB8 = -1;
+            this.dm();
+            this.__VPA03CB8EB8 = ebfuncretin_199;
+        }
+        return this.di();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int di() {
+        byte[] data = this.s;
+        int ebtemp_201;
+        if ((ebtemp_201 = this.__VPA03665F84) != 0) {
+            this.__SSS = ebtemp_201;
+            return 0;
+        }
+        return this.dj();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dj() {
+        byte[] data = this.s;
+        return this.dk();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dk() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_202 = this.__VPA03CB8EB8;
+            this.__VPA03CB8EB8 = -1;
+            this.dm();
+            this.__VPA03CB8EB8 = ebfuncretin_202;
+        }
+        return this.dl();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dl() {
+        byte[] data = this.s;
+        int ebtemp_204;
+        if ((ebtemp_204 = this.__VPA03C02380) != 0) {
+            this.__SSS = ebtemp_204;
+            return 0;
+        }
+        return this.dm();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dn() {
+        byte[] data = this.s;
+        int ebtemp_205;
+        if ((ebtemp_205 = this.__VPA03CB8EB8) != 0) {
+            this.__SSS = ebtemp_205;
+            return 0;
+        }
+        return this.dp();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dp() {
+        byte[] data = this.s;
+        return this.dq();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dr() {
+        byte[] data = this.s;
+        int ebtemp_206;
+        if ((ebtemp_206 = this.__VPA036472CC) != 0) {
+            this.__SSS = ebtemp_206;
+            return 0;
+        }
+        return this.ds();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ds() {
+        byte[] data = this.s;
+        return this.dt();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dt() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        {
+            int ebfuncretin_207 = this.__VPA03CB9F18;
+            this.__VPA03CB9F18 = -1;
+            this.hb();
+            this.__VPA03CB9F18 = ebfuncretin_207;
+        }
+        // The key source here is the 235842 area, not the 234914 area used by dh. The packed
+        // offsets are the same: 12, 10, 8 and 8 bytes.
+        hz(data, 222863, data, 235842, 12u);
+        hz(data, 222875, data, 235854, 10u);
+        hz(data, 222885, data, 235864, 8u);
+        hz(data, 222893, data, 235872, 8u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_209 = this.__VPA03CB9F7C;
+            this.__VPA03CB9F7C = -1;
+            this.dy();
+            this.__VPA03CB9F7C = ebfuncretin_209;
+        }
+        return this.du();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int du() {
+        byte[] data = this.s;
+        int ebtemp_211;
+        if ((ebtemp_211 = this.__VPA036657F8) != 0) {
+            this.__SSS = ebtemp_211;
+            return 0;
+        }
+        return this.dv();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dv() {
+        byte[] data = this.s;
+        return this.dw();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dw() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_212 = this.__VPA03CB9F7C;
+            this.__VPA03CB9F7C = -1;
+            this.dy();
+            this.__VPA03CB9F7C = ebfuncretin_212;
+        }
+        return this.dx();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dx() {
+        byte[] data = this.s;
+        int ebtemp_214;
+        if ((ebtemp_214 = this.__VPA03665904) != 0) {
+            this.__SSS = ebtemp_214;
+            return 0;
+        }
+        return this.dy();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int dz() {
+        byte[] data = this.s;
+        int ebtemp_215;
+        if ((ebtemp_215 = this.__VPA03CB9F7C) != 0) {
+            this.__SSS = ebtemp_215;
+            return 0;
+        }
+        return this.ea();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ea() {
+        byte[] data = this.s;
+        return this.eb();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ec() {
+        byte[] data = this.s;
+        int ebtemp_216;
+        if ((ebtemp_216 = this.__VPA036658A0) != 0) {
+            this.__SSS = ebtemp_216;
+            return 0;
+        }
+        return this.ed();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ed() {
+        byte[] data = this.s;
+        return this.ee();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ee() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_217 = this.__VPA03CCCFC0;
+            this.__VPA03CCCFC0 = -1;
+            this.he();
+            this.__VPA03CCCFC0 = ebfuncretin_217;
+        }
+        // Only 8 key bytes are copied here. The rest of the area keeps what the header block left
+        // in it.
+        hz(data, 222863, data, 237135, 8u);
+        {
+            int ebfuncretin_219 = this.__VPA03CCD024;
+            this.__VPA03CCD024 = -1;
+            this.ej();
+            this.__VPA03CCD024 = ebfuncretin_219;
+        }
+        return this.ef();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ef() {
+        byte[] data = this.s;
+        int ebtemp_221;
+        if ((ebtemp_221 = this.__VPA03665D68) != 0) {
+            this.__SSS = ebtemp_221;
+            return 0;
+        }
+        return this.eg();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int eg() {
+        byte[] data = this.s;
+        return this.eh();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int eh() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        hw(data, 222859, 78);
+        {
+            int ebfuncretin_222 = this.__VPA03CCD024;
+            this.__VPA03CCD024 = -1;
+            this.ej();
+            this.__VPA03CCD024 = ebfuncretin_222;
+        }
+        return this.ei();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ei() {
+        byte[] data = this.s;
+        int ebtemp_224;
+        if ((ebtemp_224 = this.__VPA03665E54) != 0) {
+            this.__SSS = ebtemp_224;
+            return 0;
+        }
+        return this.ej();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ek() {
+        byte[] data = this.s;
+        int ebtemp_225;
+        if ((ebtemp_225 = this.__VPA03CCD024) != 0) {
+            this.__SSS = ebtemp_225;
+            return 0;
+        }
+        return this.el();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int el() {
+        byte[] data = this.s;
+        return this.em();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int en() {
+        byte[] data = this.s;
+        int ebtemp_226;
+        if ((ebtemp_226 = this.__VPA03647330) != 0) {
+            this.__SSS = ebtemp_226;
+            return 0;
+        }
+        return this.eo();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int eo() {
+        byte[] data = this.s;
+        return this.ep();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int eq() {
+        byte[] data = this.s;
+        int ebtemp_227;
+        if ((ebtemp_227 = this.__VPA03664918) != 0) {
+            this.__SSS = ebtemp_227;
+            return 0;
+        }
+        return this.er();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int er() {
+        byte[] data = this.s;
+        return this.es();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int et() {
+        byte[] data = this.s;
+        int ebtemp_228;
+        if ((ebtemp_228 = this.__VPA03C02428) != 0) {
+            this.__SSS = ebtemp_228;
+            return 0;
+        }
+        return this.eu();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int eu() {
+        byte[] data = this.s;
+        {
+            // This step ends the chain. __SSS is cleared, and -1 is returned in place of 0, so the
+            // caller can tell a normal end from a status stop.
+            this.__SSS = 0;
+            return -1;
+        }
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ev() {
+        byte[] data = this.s;
+        {
+            this.__SSS = 0;
+            return -1;
+        }
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ew() {
+        byte[] data = this.s;
+        return this.ex();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ey() {
+        byte[] data = this.s;
+        int ebtemp_229;
+        if ((ebtemp_229 = this.__VPA03C56880) != 0) {
+            this.__SSS = ebtemp_229;
+            return 0;
+        }
+        return this.ez();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ez() {
+        byte[] data = this.s;
+        return this.fa();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fa() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        {
+            int ebfuncretin_230 = this.__VPA03CF6A60;
+            this.__VPA03CF6A60 = -1;
+            this.gm();
+            this.__VPA03CF6A60 = ebfuncretin_230;
+        }
+        hz(data, 222863, data, 233786, 20u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_232 = this.__VPA03CF6AC4;
+            this.__VPA03CF6AC4 = -1;
+            this.fc();
+            this.__VPA03CF6AC4 = ebfuncretin_232;
+        }
+        return this.fb();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fb() {
+        byte[] data = this.s;
+        int ebtemp_234;
+        // fb ends the chain. A nonzero slot gives 0 with that status in __SSS; otherwise __SSS is
+        // cleared and -1 is returned.
+        if ((ebtemp_234 = this.__VPA03C56B4C) != 0) {
+            this.__SSS = ebtemp_234;
+            return 0;
+        }
+        {
+            this.__SSS = 0;
+            return -1;
+        }
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fc() {
+        byte[] data = this.s;
+        return this.fd();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fe() {
+        byte[] data = this.s;
+        int ebtemp_235;
+        if ((ebtemp_235 = this.__VPA03CF6AC4) != 0) {
+            this.__SSS = ebtemp_235;
+            return 0;
+        }
+        return this.ff();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int ff() {
+        byte[] data = this.s;
+        return this.fg();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fh() {
+        byte[] data = this.s;
+        int ebtemp_236;
+        if ((ebtemp_236 = this.__VPA03C56C38) != 0) {
+            this.__SSS = ebtemp_236;
+            return 0;
+        }
+        return this.fi();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fi() {
+        byte[] data = this.s;
+        return this.fj();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fj() {
+        byte[] data = this.s;
+        hr(data, 222848, 1u);
+        hr(data, 222849, 8u);
+        hr(data, 222857, 2u);
+        hr(data, 222859, 1u);
+        hr(data, 222860, 1u);
+        hr(data, 222861, 2u);
+        hr(data, 222863, 1985u);
+        hr(data, 224848, 1u);
+        hr(data, 224849, 1999u);
+        {
+            int ebfuncretin_237 = this.__VPA03CA5884;
+            this.__VPA03CA5884 = -1;
+            this.gv();
+            this.__VPA03CA5884 = ebfuncretin_237;
+        }
+        // These are the same four copies as the fallback layout in cw (10, 10, 8 and 8 bytes).
+        // Here they are used without the blank-field tests.
+        hz(data, 222863, data, 235032, 10u);
+        hz(data, 222873, data, 234926, 10u);
+        hz(data, 222883, data, 234936, 8u);
+        hz(data, 222891, data, 234944, 8u);
+        hw(data, 222859, 70);
+        {
+            int ebfuncretin_239 = this.__VPA03CF7B88;
+            this.__VPA03CF7B88 = -1;
+            this.fl();
+            this.__VPA03CF7B88 = ebfuncretin_239;
+        }
+        return this.fk();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fk() {
+        byte[] data = this.s;
+        int ebtemp_241;
+        // fk is the same kind of final check as fb, but it reads slot __VPA03C56E7C.
+        if ((ebtemp_241 = this.__VPA03C56E7C) != 0) {
+            this.__SSS = ebtemp_241;
+            return 0;
+        }
+        {
+            this.__SSS = 0;
+            return -1;
+        }
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fl() {
+        byte[] data = this.s;
+        return this.fm();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fn() {
+        byte[] data = this.s;
+        int ebtemp_242;
+        if ((ebtemp_242 = this.__VPA03CF7B88) != 0) {
+            this.__SSS = ebtemp_242;
+            return 0;
+        }
+        return this.fo();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fo() {
+        byte[] data = this.s;
+        return this.fp();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fq() {
+        byte[] data = this.s;
+        int ebtemp_243;
+        if ((ebtemp_243 = this.__VPA03C56F68) != 0) {
+            this.__SSS = ebtemp_243;
+            return 0;
+        }
+        return this.fr();
+    }
+
+    [COBOLDebugFieldReference("@_Procedure{;0}")]
+    private int fr() {
+        byte[] data = this.s;
+        return this.fs();
+    }
+}
