@@ -76,20 +76,6 @@ public sealed partial class KQ0SAA40 : Program
     }
 
     /// <summary>
-    /// Every byte but the last must pass the class test. The last may also be in the same class as
-    /// byte 112, so a zoned sign on the final digit still counts as numeric.
-    /// </summary>
-    private bool IsZonedNumeric(byte[] data,int offset,int length)
-    {
-        for(int i=0;i<length-1;i++)
-        {
-            if(__ClsTestTable[data[offset+i]]!=0) return false;
-        }
-        byte last=__ClsTestTable[data[offset+length-1]];
-        return last==0||last==__ClsTestTable[112];
-    }
-
-    /// <summary>
     /// The target is always one byte longer than the source digits in these calls. The work buffer
     /// offset keeps each move's scratch digits inside the 48-byte buffer.
     /// </summary>

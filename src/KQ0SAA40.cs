@@ -1,5 +1,4 @@
 using Fujitsu.COBOL;
-using Fujitsu.COBOL.Runtime;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class KQ0SAA40 : Program {

@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
-    using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using System.Text;
     using Fujitsu.COBOL;
 
     
