@@ -471,6 +471,11 @@ public sealed partial class KQ0SAAB3 : Program {
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int fnr() {
+        return fns();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int fns() {
         int guard;
         if ((guard = __VPA0372A7A8) != 0) {
@@ -568,6 +573,11 @@ public sealed partial class KQ0SAAB3 : Program {
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int foa() {
+        return fob();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int fob() {
         int guard;
         if ((guard = __VPA03796BB4) != 0) {
@@ -580,6 +590,11 @@ public sealed partial class KQ0SAAB3 : Program {
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int foc() {
         return fod();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int fod() {
+        return foe();
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
@@ -598,6 +613,11 @@ public sealed partial class KQ0SAAB3 : Program {
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int fog() {
+        return foh();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int foh() {
         int guard;
         if ((guard = __VPA0352D214) != 0) {
@@ -610,6 +630,11 @@ public sealed partial class KQ0SAAB3 : Program {
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int foi() {
         return foj();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int foj() {
+        return fok();
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
@@ -709,6 +734,11 @@ public sealed partial class KQ0SAAB3 : Program {
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int fot() {
+        return fou();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int fou() {
         int guard;
         if ((guard = __VPA037ACC78) != 0) {
@@ -721,6 +751,11 @@ public sealed partial class KQ0SAAB3 : Program {
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
     private int fov() {
         return fow();
+    }
+
+    [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]
+    private int fow() {
+        return fox();
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]

@@ -130,6 +130,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpf()
+    {
+        byte[] buf = fla;
+
+        return fpg();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpg()
     {
         byte[] buf = fla;
@@ -152,6 +160,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         byte[] buf = fla;
 
         return fpi();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpi()
+    {
+        byte[] buf = fla;
+
+        return fpj();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
@@ -178,6 +194,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpl()
+    {
+        byte[] buf = fla;
+
+        return fpm();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpm()
     {
         byte[] buf = fla;
@@ -198,6 +222,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         byte[] buf = fla;
 
         return fpo();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpo()
+    {
+        byte[] buf = fla;
+
+        return fpp();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
@@ -224,6 +256,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpr()
+    {
+        byte[] buf = fla;
+
+        return fps();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fps()
     {
         byte[] buf = fla;
@@ -244,6 +284,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         byte[] buf = fla;
 
         return fpu();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpu()
+    {
+        byte[] buf = fla;
+
+        return fpv();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
@@ -270,6 +318,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fpx()
+    {
+        byte[] buf = fla;
+
+        return fpy();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpy()
     {
         byte[] buf = fla;
@@ -290,6 +346,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         byte[] buf = fla;
 
         return fqa();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqa()
+    {
+        byte[] buf = fla;
+
+        return fqb();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
@@ -316,6 +380,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqd()
+    {
+        byte[] buf = fla;
+
+        return fqe();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqe()
     {
         byte[] buf = fla;
@@ -336,6 +408,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         byte[] buf = fla;
 
         return fqg();
+    }
+
+    [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
+    private int fqg()
+    {
+        byte[] buf = fla;
+
+        return fqh();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]

@@ -1,7 +1,5 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.Formatters;
 
 public sealed partial class KQ0SAAB3 : Program {
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$139B544{;0}")]

@@ -1,5 +1,3 @@
-using System;
-using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
 [Fujitsu.COBOL.COBOLRuntimeCodingSystemAttribute("0;1200;0")]

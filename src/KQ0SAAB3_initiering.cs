@@ -1,5 +1,3 @@
-using Fujitsu.COBOL;
-using Fujitsu.COBOL.Runtime;
 using Fujitsu.COBOL.Runtime.OmeLib;
 public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
     private int frh() {
@@ -341,5 +339,9 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
     }
     private int frj() {
         return frk();
+    }
+    private int frk() {
+        __SSS = 0;
+        return -1;
     }
 }
