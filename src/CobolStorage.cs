@@ -16,12 +16,15 @@ internal static class CobolStorage
         return area;
     }
 
-    /// <summary>The class test table: 0 for '0'-'9', 1 for a negative last digit 'p'-'y', 2 else.</summary>
+    /// <summary>
+    /// The class test table: 0 for '0'-'9', 1 for a negative last digit 'p'-'y', 2 else; the
+    /// generated code reads it at byte and at 256 + byte.
+    /// </summary>
     internal static byte[] ClassTestTable()
     {
-        byte[] table = new byte[256];
-        for (int b = 0; b < 256; b++)
-            table[b] = (byte)(b >= '0' && b <= '9' ? 0 : b >= 'p' && b <= 'y' ? 1 : 2);
+        byte[] table = new byte[512];
+        for (int b = 0; b < 512; b++)
+            table[b] = (byte)(b % 256 >= '0' && b % 256 <= '9' ? 0 : b % 256 >= 'p' && b % 256 <= 'y' ? 1 : 2);
         return table;
     }
 

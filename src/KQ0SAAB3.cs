@@ -5,7 +5,7 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
 {
   [System.ThreadStatic]
   private static KQ0SAAB3 __This;
-  private static byte[] __ClsTestTable = [.. CobolStorage.ClassTestTable(), .. CobolStorage.ClassTestTable()];
+  private static byte[] __ClsTestTable = CobolStorage.ClassTestTable();
   private static byte[] __LiteralArea = System.Text.Encoding.ASCII.GetBytes(
     "                +000000000.00   +0000000.00");
   private byte[] fla = CobolStorage.Spaces(12361);
