@@ -148,6 +148,12 @@ public sealed partial class KQ0SAA43 : Program
         return ekz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ekz()
+    {
+        var __LSTORAGE = eje;
+        return ela();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ela()
     {
         var __LSTORAGE = eje;
@@ -277,6 +283,12 @@ public sealed partial class KQ0SAA43 : Program
         return eli();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int eli()
+    {
+        var __LSTORAGE = eje;
+        return elj();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elj()
     {
         var __LSTORAGE = eje;
@@ -296,6 +308,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return ell();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ell()
+    {
+        var __LSTORAGE = eje;
+        return elm();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elm()
@@ -416,6 +434,12 @@ public sealed partial class KQ0SAA43 : Program
         return elu();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int elu()
+    {
+        var __LSTORAGE = eje;
+        return elv();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elv()
     {
         var __LSTORAGE = eje;
@@ -435,6 +459,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return elx();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int elx()
+    {
+        var __LSTORAGE = eje;
+        return ely();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ely()
@@ -458,6 +488,12 @@ public sealed partial class KQ0SAA43 : Program
         return ema();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ema()
+    {
+        var __LSTORAGE = eje;
+        return emb();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emb()
     {
         var __LSTORAGE = eje;
@@ -477,6 +513,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return emd();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int emd()
+    {
+        var __LSTORAGE = eje;
+        return eme();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eme()
@@ -500,6 +542,12 @@ public sealed partial class KQ0SAA43 : Program
         return emg();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int emg()
+    {
+        var __LSTORAGE = eje;
+        return emh();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emh()
     {
         var __LSTORAGE = eje;
@@ -519,6 +567,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return emj();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int emj()
+    {
+        var __LSTORAGE = eje;
+        return emk();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emk()
@@ -640,6 +694,12 @@ public sealed partial class KQ0SAA43 : Program
         return ems();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ems()
+    {
+        var __LSTORAGE = eje;
+        return emt();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emt()
     {
         var __LSTORAGE = eje;
@@ -659,6 +719,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return emv();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int emv()
+    {
+        var __LSTORAGE = eje;
+        return emw();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emw()
@@ -737,6 +803,12 @@ public sealed partial class KQ0SAA43 : Program
         return enb();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enb()
+    {
+        var __LSTORAGE = eje;
+        return enc();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enc()
     {
         var __LSTORAGE = eje;
@@ -756,6 +828,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return ene();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ene()
+    {
+        var __LSTORAGE = eje;
+        return enf();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enf()
@@ -779,6 +857,12 @@ public sealed partial class KQ0SAA43 : Program
         return enh();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enh()
+    {
+        var __LSTORAGE = eje;
+        return eni();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eni()
     {
         var __LSTORAGE = eje;
@@ -798,6 +882,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return enk();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enk()
+    {
+        var __LSTORAGE = eje;
+        return enl();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enl()
@@ -821,6 +911,12 @@ public sealed partial class KQ0SAA43 : Program
         return enn();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enn()
+    {
+        var __LSTORAGE = eje;
+        return eno();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eno()
     {
         var __LSTORAGE = eje;
@@ -840,6 +936,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return enq();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enq()
+    {
+        var __LSTORAGE = eje;
+        return enr();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enr()
@@ -863,6 +965,12 @@ public sealed partial class KQ0SAA43 : Program
         return ent();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int ent()
+    {
+        var __LSTORAGE = eje;
+        return enu();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enu()
     {
         var __LSTORAGE = eje;
@@ -882,6 +990,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return enw();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enw()
+    {
+        var __LSTORAGE = eje;
+        return enx();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enx()
@@ -905,6 +1019,12 @@ public sealed partial class KQ0SAA43 : Program
         return enz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int enz()
+    {
+        var __LSTORAGE = eje;
+        return eoa();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eoa()
     {
         var __LSTORAGE = eje;
@@ -926,6 +1046,12 @@ public sealed partial class KQ0SAA43 : Program
         return eoc();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int eoc()
+    {
+        var __LSTORAGE = eje;
+        return eod();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eod()
     {
         var __LSTORAGE = eje;
@@ -945,5 +1071,12 @@ public sealed partial class KQ0SAA43 : Program
     {
         var __LSTORAGE = eje;
         return eof();
+    }
+    [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
+    private int eof()
+    {
+        var __LSTORAGE = eje;
+        __SSS = 0;
+        return -1;
     }
 }

@@ -1,6 +1,4 @@
-using System.Runtime.CompilerServices;
 using Fujitsu.COBOL;
-using Fujitsu.COBOL.Runtime;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
 #pragma warning disable 0219

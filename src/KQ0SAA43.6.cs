@@ -239,4 +239,9 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program {
 	private int eoz() {
 		return this.epa();
 	}
+	[Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$F4B544{;0}")]
+	private int epa() {
+		this.__SSS = 0;
+		return -1;
+	}
 }

@@ -1,5 +1,3 @@
-using Fujitsu.COBOL.Runtime;
-
 public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 { 
 	private int eol()

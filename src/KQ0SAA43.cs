@@ -3,13 +3,6 @@ using System.Text;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Fujitsu.COBOL;
-using PRIVITIA.Welfare.Common.Formatters;
-using cls_stringbuilder = System.Text.StringBuilder;
-using cls_sys_string = System.String;
-using theBooleanClass = System.Boolean;
-using theFormDateClass = PRIVITIA.Welfare.Common.Formatters.DateTimeFormatter;
-using theFormPnrClass = PRIVITIA.Welfare.Common.Formatters.PersonId;
-using theSystemDateClass = System.DateTime;
 [COBOLDebugClass("00;$;P-MESSAGE=\"StackTrace\";CLASS-SYSEXCEPTION=\"System.Exception\",cls-stringbuilder=\"System.Text.StringBuilder\",cls-sys-string=\"System.String\",theBooleanClass=\"System.Boolean\",theFormDateClass=\"PRIVITIA.Welfare.Common.Formatters.DateTimeFormatter\",theFormPnrClass=\"PRIVITIA.Welfare.Common.Formatters.PersonId\",theSystemDateClass=\"System.DateTime\";DB-BRIDGE=\"Kq1DbTest\";;")]
 [COBOLInternalName("KQ0SAA43")]
 [COBOLCompileOption("DECIMAL(MF);ALPHAL(AUTO);RCS(ACP-UCS2,ASP)")]
@@ -43,11 +36,112 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
     {
         // The instance is created lazily on the first call and cached in __This, so every later
         // call reuses the same object. Any working storage held by the instance therefore carries
-        // over from one call to the next instead of starting fresh. No lock guards the null check,
-        // so two threads making the first call together may each construct an instance, and only
-        // one of them stays cached. All nine data areas are passed through by reference in the
-        // same order they were received, and the return value of _Procedure becomes this method's
-        // result unchanged.
+        // over from one call to the next instead of starting fresh. __This is per thread, so each
+        // thread builds and keeps its own instance. All nine data areas are passed through by
+        // reference in the same order they were received, and the return value of _Procedure
+        // becomes this method's result unchanged.
         return (__This ?? (__This = new KQ0SAA43()))._Procedure(@as, by, @do, @if, @in, @is, on, @or, @add);
     }// Procedure
+
+    private int _Procedure(COBOLData @as, COBOLData by, COBOLData @do, COBOLData @if, COBOLData @in, COBOLData @is, COBOLData on, COBOLData @or, COBOLData @add)
+    {
+        // The linkage fields that the paragraphs read: ejv is CC-AP (CC-AP-MASKDAT at 2 and 4),
+        // ejw is CC-01 (CC-01-PNR at 0, CC-01-TILLF at 12, CC-01-BESTDAT at 54).
+        ejv = @as;
+        ejw = @do;
+        // The main line is lost: each entry that nothing calls is performed in generated-name
+        // order. Each is a section start and runs to its section's end; eol (reached by no label)
+        // runs on through eoo, eor, eou and eox to the end of its section at epa.
+        eke();
+        eki();
+        ekj();
+        ekk();
+        ekl();
+        ekm();
+        ekt();
+        ekv();
+        elb();
+        eol();
+        return __ProgramStatus1;
+    }
+
+    [ThreadStatic]
+    internal static KQ0SAA43 __This;
+
+    // Working storage: up to the last edited field, 14899 + 10.
+    internal byte[] eje = CobolStorage.Spaces(14909);
+
+    // Literals: at 0 the blank tail of a KZ0SNUMF text (up to 15); at 16 the zero of a signed
+    // edited field of 9 digits (10) or 9 digits and 2 decimals (13); at 32 five digits and 2
+    // decimals; at 44 seven digits and 2 decimals; at 68 a 10-byte text no file shows (blank).
+    private static byte[] __LiteralArea = Encoding.ASCII.GetBytes("                " + "+000000000.00" + "   " + "+00000.00" + "   " + "+0000000.00" + "             " + "          ");
+
+    private static byte[] __ClsTestTable = CobolStorage.ClassTestTable();
+
+    private int __SSS;
+    private int __ProgramStatus1;
+
+    private COBOLData ejv;
+    private COBOLData ejw;
+
+    private int __VPA0310C1BC;
+    private int __VPA0318804C;
+    private int __VPA031881E0;
+    private int __VPA03188310;
+    private int __VPA031883B8;
+    private int __VPA031887DC;
+    private int __VPA031889B4;
+    private int __VPA03188A18;
+    private int __VPA03188A7C;
+    private int __VPA03188EA0;
+    private int __VPA03188F8C;
+    private int __VPA03188FF0;
+    private int __VPA03189054;
+    private int __VPA031892F8;
+    private int __VPA031893A0;
+    private int __VPA031896B0;
+    private int __VPA031E2368;
+    private int __VPA031E29F4;
+    private int __VPA031E2A9C;
+    private int __VPA031E2B00;
+    private int __VPA031E2B64;
+    private int __VPA031E2C94;
+    private int __VPA031E2CF8;
+    private int __VPA031E2E28;
+    private int __VPA031E3E94;
+    private int __VPA031E3F3C;
+    private int __VPA0321C7A0;
+    private int __VPA0321C804;
+    private int __VPA0321D044;
+    private int __VPA0321D0EC;
+    private int __VPA03277BEC;
+    private int __VPA03277DA0;
+    private int __VPA03277E48;
+    private int __VPA03277F34;
+    private int __VPA03277FDC;
+    private int __VPA032F89B8;
+    private int __VPA032F92A0;
+    private int __VPA0330C370;
+
+    private static void epl(byte[] a, int o, uint n) => CobolStorage.Fill(a, o, (int)n, (byte)' ');
+    private static void eqb(byte[] d, int dOff, byte[] s, int sOff, uint n) => CobolStorage.Move(d, dOff, s, sOff, (int)n);
+    private static void eps(long v, byte[] a, int o) => CobolStorage.Put(a, o, v, 8);
+    private static void epv(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 1);
+    private static void eqx(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 1);
+    private static void ere(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 2);
+    private static void epr(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 4);
+    private static void eri(byte[] a, int o1, int v1, int o2, long v2) => CobolStorage.Put(a, o1, v2, o2 - o1 + 1);
+    private static void erk(byte[] a, int o1, int v1, int o2, long v2, int o3) => CobolStorage.Put(a, o1, v2, o3 - o1 + 1);
+    private static void epw(byte[] a, int o1, int o2, int v) { CobolStorage.Fill(a, o1, o2 - o1, (byte)'0'); CobolStorage.Put(a, o2, v, 1); }
+    private static void epx(byte[] a, int o1, int o2, int o3) => CobolStorage.Fill(a, o1, o3 - o1 + 1, (byte)'0');
+    private static void epy(byte[] a, int o1, int o2) => CobolStorage.Fill(a, o1, o2 - o1 + 1, (byte)'0');
+    private static void epz(byte[] a, int o) => CobolStorage.Fill(a, o, 1, (byte)'0');
+    private static void eqa(byte[] a, int o1, int o2, int v2, int o3, int v3) { CobolStorage.Fill(a, o1, o2 - o1, (byte)'0'); CobolStorage.Put(a, o2, v2, o3 - o2); CobolStorage.Put(a, o3, v3, 1); }
+    private static void eqc(byte[] d, int dOff, byte[] s, int sOff, uint n, int dLast, int dFirst, int sLast) => CobolStorage.MoveDigits(d, dOff, s, sOff, (int)n, sOff + sLast, dLast);
+    private static void eqe(byte[] d, int dOff, byte[] s, int sOff, uint n, int dFirst, int sLast, int dLast) => CobolStorage.MoveDigits(d, dOff, s, sOff, (int)n, sOff + sLast, dLast);
+    private static void eqv(byte[] d, int dOff, byte[] s, int sOff, int n, int sLast, int dLast, int dFirst) => CobolStorage.MoveDigits(d, dOff, s, sOff, n, sLast, dLast);
+    private static void eqw(byte[] d, int dOff, byte[] s, int sOff, int n, int sLast, int dLast, int dFirst, int dLast2) => CobolStorage.MoveDigits(d, dOff, s, sOff, n, sLast, dLast);
+    private static void erj(byte[] d, int dOff, byte[] s, int sOff, int n, int sLast, int dLast, int dFirst) => CobolStorage.MoveDigits(d, dOff, s, sOff, n, sLast, dLast);
+    private static void erl(byte[] d, int dOff, byte[] s, int sOff, int n, int sLast, int dLast, int dFirst) => CobolStorage.MoveDigits(d, dOff, s, sOff, n, sLast, dLast);
+    private static void erm(byte[] d, int dOff, byte[] s, int sOff, int n, int sLast, int dLast, int dFirst) => CobolStorage.MoveDigits(d, dOff, s, sOff, n, sLast, dLast);
 }// class KQ0SAA43

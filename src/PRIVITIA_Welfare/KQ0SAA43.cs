@@ -1,5 +1,3 @@
-namespace PRIVITIA_Welfare
-{
     public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
     {
         /// <summary>
@@ -229,4 +227,3 @@ namespace PRIVITIA_Welfare
             return eou();
         }
     }
-}
