@@ -1,6 +1,5 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
-using Fujitsu.COBOL.Runtime;
 
 public sealed partial class KQ0SAA11 : Program
 {

@@ -1,7 +1,5 @@
-using Fujitsu.COBOL.Runtime;
 using static Fujitsu.COBOL.Runtime.OmeLib.cnv88;
 using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
-namespace Kq0baa10 {
     public sealed partial class KQ0SAA11 : global::Fujitsu.COBOL.Program {
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
@@ -273,4 +271,3 @@ namespace Kq0baa10 {
             return this.bbl();
         }
     }
-}

@@ -1,9 +1,6 @@
 #pragma warning disable 1591
 
-namespace ELDETIX.LOGICLIB {
-    using System.Runtime.CompilerServices;
     using Fujitsu.COBOL;
-    using Fujitsu.COBOL.Runtime;
     
     public sealed partial class KQ0SAA11 : global::Fujitsu.COBOL.Program {
         
@@ -29,7 +26,7 @@ namespace ELDETIX.LOGICLIB {
             // __ProgramStatus1 is overwritten by each conversion call. Only the status of the last
             // call, at 138, is left when this method returns. Earlier statuses are never checked
             // between steps.
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             // The 15-byte result is copied into the scratch buffer. It is then cut down to the
             // target width, here 9 digits, and written back to 5528.
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 1, 15, 1, area, 14160, 15, 3);
@@ -41,7 +38,7 @@ namespace ELDETIX.LOGICLIB {
             bcr(area, 14178, 18u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 33, 15, 1, area, 14160, 15, 3);
             beu(work, 3, work, 42, 1, 47, 3, 3);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5537, 1, 1, work, 3, 1, 2);
@@ -59,7 +56,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14182, KQ0SAA11.__LiteralArea, 28, 14u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 9, 15, 1, area, 14160, 15, 3);
             bev(work, 24, work, 17, 4, 23, 27, 24);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5756, 4, 1, work, 24, 4, 2);
@@ -67,7 +64,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 33, 15, 1, area, 14160, 15, 3);
             bet(work, 7, work, 34, 9, 47, 15, 7, 15);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5760, 9, 1, work, 7, 9, 2);
@@ -75,7 +72,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 17, 15, 1, area, 14160, 15, 3);
             bet(work, 39, work, 18, 9, 31, 47, 39, 47);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5769, 9, 1, work, 39, 9, 2);
@@ -83,7 +80,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 1, 15, 1, area, 14160, 15, 3);
             bet(work, 23, work, 2, 9, 15, 31, 23, 31);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5778, 9, 1, work, 23, 9, 2);
@@ -91,7 +88,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 33, 15, 1, area, 14160, 15, 3);
             bet(work, 7, work, 34, 9, 47, 15, 7, 15);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5787, 9, 1, work, 7, 9, 2);
@@ -99,7 +96,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14182, KQ0SAA11.__LiteralArea, 28, 14u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 17, 15, 1, area, 14160, 15, 3);
             bew(work, 35, work, 22, 5, 31, 39, 35);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5796, 5, 1, work, 35, 5, 2);
@@ -107,7 +104,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 1, 15, 1, area, 14160, 15, 3);
             bet(work, 39, work, 2, 9, 15, 47, 39, 47);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5801, 9, 1, work, 39, 9, 2);
@@ -115,7 +112,7 @@ namespace ELDETIX.LOGICLIB {
             bcr(area, 14178, 18u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 17, 15, 1, area, 14160, 15, 3);
             beu(work, 3, work, 26, 1, 31, 3, 3);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5810, 1, 1, work, 3, 1, 2);
@@ -125,7 +122,7 @@ namespace ELDETIX.LOGICLIB {
             bcr(area, 14179, 17u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 33, 15, 1, area, 14160, 15, 3);
             bek(work, 10, work, 41, 2, 47, 11, 10);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5811, 2, 1, work, 10, 2, 2);
@@ -133,7 +130,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 17, 15, 1, area, 14160, 15, 3);
             bet(work, 7, work, 18, 9, 31, 15, 7, 15);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5813, 9, 1, work, 7, 9, 2);
@@ -141,7 +138,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14186, KQ0SAA11.__LiteralArea, 0, 10u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 33, 15, 1, area, 14160, 15, 3);
             bet(work, 23, work, 34, 9, 47, 31, 23, 31);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5822, 9, 1, work, 23, 9, 2);
@@ -155,7 +152,7 @@ namespace ELDETIX.LOGICLIB {
             bda(area, 14180, KQ0SAA11.__LiteralArea, 28, 16u);
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
-            this.__ProgramStatus1 = global::CULIB.KZ0SNUMF.Procedure(paramData, paramData0);
+            this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 1, 15, 1, area, 14160, 15, 3);
             bex(work, 33, work, 8, 3, 15, 35, 33);
             global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(area, 5863, 3, 1, work, 33, 3, 2);
@@ -344,6 +341,5 @@ namespace ELDETIX.LOGICLIB {
             return last == 0 || last == KQ0SAA11.__ClsTestTable[112];
         }
     }
-}
 
 #pragma warning restore 1591
