@@ -1,5 +1,3 @@
-using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
-using static Fujitsu.COBOL.Runtime.Common.CommonRoutine;
 using Fujitsu.COBOL;
 
 public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program {

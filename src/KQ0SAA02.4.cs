@@ -334,25 +334,4 @@ MVEDSM.MvsmSetSign(data,7121,2,src,35,1,5,2,0,true,(byte)MVSM_SRC17,(byte)MVSM_T
 // Processing continues with the next step, and its result becomes this method's result.
 return ys();
 }
-
-/// <summary>
-/// True when every byte but the last passes the class-test table as a digit, and the last byte is
-/// either a plain digit or in the same class as byte 112, so a trailing signed digit still counts
-/// as numeric. A zero length makes last fall before offset, so the loop is skipped and only the
-/// byte at offset-1 is tested.
-/// </summary>
-private bool IsZonedNumeric(byte[] data, int offset, int length) {
-int last = offset + length - 1;
-for(int i = offset; i < last; i++)
-{
-if(__ClsTestTable[data[i]] != 0)
-{
-return false;
-}
-}
-// Only the final byte may carry a sign, so it is tested apart from the loop and may match either
-// class.
-byte signClass = __ClsTestTable[data[last]];
-return signClass == 0 || signClass == __ClsTestTable[112];
-}
 }

@@ -1,5 +1,4 @@
-namespace Kq0baa10 {
-    using Fujitsu.COBOL;
+using Fujitsu.COBOL;
     
     
     public sealed partial class KQ0SAA02 : Program {
@@ -346,4 +345,3 @@ namespace Kq0baa10 {
             return this.yx();
         }
     }
-}
