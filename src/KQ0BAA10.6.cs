@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 

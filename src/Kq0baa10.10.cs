@@ -1,5 +1,4 @@
 using Fujitsu.COBOL;
-using PRIVITIA.Welfare.Common.Formatters;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class Kq0baa10 : Program

@@ -608,7 +608,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         else {
             int saved = __VPA03C6A120;
             __VPA03C6A120 = -1;
-            be();
+            FallThroughToFinal();
             __VPA03C6A120 = saved;
         }
         __SSS = 0;
@@ -646,7 +646,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         else {
             int saved = __VPA03C6A120;
             __VPA03C6A120 = -1;
-            be();
+            FallThroughToFinal();
             __VPA03C6A120 = saved;
         }
         __SSS = 0;

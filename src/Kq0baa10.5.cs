@@ -1,6 +1,5 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
-using PRIVITIA.Welfare.Common;
 
 public sealed partial class Kq0baa10 : Program
 {

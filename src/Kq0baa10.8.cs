@@ -1,7 +1,5 @@
 using Fujitsu.COBOL;
-using Fujitsu.COBOL.Runtime;
-using Privitia = PRIVITIA.Welfare.Common;
-using System.Xml.Serialization;
+using OmeLib = Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class Kq0baa10:Fujitsu.COBOL.Program
 {

@@ -203,29 +203,6 @@ public sealed partial class Kq0baa10 : Program
     return hm();
   }
 
-  /// <summary>
-  /// Returns true when the first digits-1 bytes pass __ClsTestTable with 0 and the last byte passes
-  /// with 0 or with the entry at index 112; any other byte rejects the field, so the caller keeps
-  /// the default.
-  /// </summary>
-  private static bool IsZonedNumeric(byte[] w_, int offset, int digits)
-  {
-    int num = offset;
-    // Loop stops one short so num is left on the last byte; with digits 1 the loop is skipped and
-    // only the last-byte test applies.
-    for (int i = 1; i < digits; i++)
-    {
-      if (__ClsTestTable[0 + w_[num++]] != 0)
-      {
-        return false;
-      }
-    }
-    // The last byte is tested apart from the rest because it is the only position allowed the
-    // second accepted class value.
-    byte b = __ClsTestTable[0 + w_[num]];
-    return b == 0 || b == __ClsTestTable[112];
-  }
-
   [COBOLDebugFieldReference("@_Procedure{;0}")]
   private int hm()
   {

@@ -1,5 +1,3 @@
-namespace Hanbaihi_Old.Test1.Testcode;
-
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
