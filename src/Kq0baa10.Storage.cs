@@ -10,13 +10,15 @@ public sealed partial class Kq0baa10 : Program
     private static Kq0baa10 __This;
 
     // Working storage: the highest field used ends at 237853+4. The increment area at 20316 holds
-    // one, the step by which the first field of a parameter line is read.
+    // one, the step by which the first field of a parameter line is read; FieldIndex starts at one,
+    // as each field leaves it, so the first field of every line starts one byte later.
     private byte[] s = WorkingStorage();
 
     private static byte[] WorkingStorage()
     {
         byte[] area = CobolStorage.Spaces(237857);
         CobolStorage.Put(area, IncrementValue, ZonedOne, 4);
+        CobolStorage.Put(area, FieldIndex, ZonedOne, 4);
         return area;
     }
 
