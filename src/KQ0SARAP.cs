@@ -29,8 +29,8 @@ public sealed partial class KQ0SARAP : Program
         return (__This ?? (__This = new KQ0SARAP()))._Procedure(@ap, @rapport);
     }
 
-    /// <summary>The report file: the environment variable KQ0SARAP names it, else KQ0SARAP.RAP in the working directory.</summary>
-    internal static string ReportFile => System.Environment.GetEnvironmentVariable("KQ0SARAP") ?? "KQ0SARAP.RAP";
+    /// <summary>The report file: the environment variable KQ0SARAP names it, else a file KQ0SARAP in the working directory.</summary>
+    internal static string ReportFile => System.Environment.GetEnvironmentVariable("KQ0SARAP") ?? "KQ0SARAP";
 
     private int _Procedure(COBOLData @ap, COBOLData @rapport)
     {
