@@ -1,5 +1,3 @@
-using Fujitsu.COBOL;
-
 #pragma warning disable 612,618,162,219,1591,282,472,109
 public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 {
@@ -444,7 +442,7 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
 	private int P1075()
 	{
-		return P1076();
+		return egj();
 	}
 }
 #pragma warning restore 612,618,162,219,1591,282,472,109

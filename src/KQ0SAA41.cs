@@ -1,6 +1,4 @@
-using Fujitsu.COBOL.Runtime;
 using Fujitsu.COBOL.Runtime.OmeLib;
-using Fujitsu.COBOL.Runtime.OmeLib.Common;
 
 public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
@@ -114,6 +112,6 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 		byte[] __buf = this.ead;
 
 
-		return this.efx();
+		return this.InitializeOutputFields();
 	}
 }

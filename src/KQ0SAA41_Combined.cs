@@ -579,7 +579,7 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 7529, 1999u);
 		__RET = __VPA031B68F0;
 		__VPA031B68F0 = -1;
-		egc();
+		P1069();
 		__VPA031B68F0 = __RET;
 		// The conversion reads 14256 after egc has run, so the order of these two steps matters.
 		cnvMF88TH(__wv023BF9168, 7, 9, 1, @as, 14256, 9, 3);
@@ -770,6 +770,6 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efk() {
 		byte[] @as = ead;
-		return efl();
+		return InitializeFields();
 	}
 }

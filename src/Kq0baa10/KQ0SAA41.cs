@@ -1,13 +1,7 @@
-using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 using Fujitsu.COBOL;
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.Formatters;
 
-namespace Kq0baa10
-{
     #pragma warning disable CS0109, SYSLIB1054, SYSLIB1055
 
     [COBOLCompileOption("DECIMAL(MF);ALPHAL(AUTO);RCS(ACP-UCS2,ASP)")]
@@ -46,4 +40,3 @@ namespace Kq0baa10
         [COBOLDebugInfo("{err-msg;82;;700}")]
         COBOLData @for) => (__This ?? (__This = new KQ0SAA41()))._Procedure(@as, by, @do, @if, @in, @is, on, @or, @add, @and, @for);
     }
-}

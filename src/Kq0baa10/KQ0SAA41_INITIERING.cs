@@ -1,8 +1,6 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
-namespace Kq0baa10
-{
     public sealed partial class KQ0SAA41 : Program
     {
         [COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
@@ -134,10 +132,10 @@ namespace Kq0baa10
                 __SSS = status;
                 return 0;
             }
-            return ContinueInitialization();
+            return ContinueConversion();
         }
         [COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
-        private int ContinueInitialization()
+        private int ContinueConversion()
         {
             return ConvertInitialValues();
         }
@@ -225,4 +223,3 @@ namespace Kq0baa10
             return efr();
         }
     }
-}
