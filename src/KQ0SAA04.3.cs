@@ -1,4 +1,3 @@
-using System;
 using Fujitsu.COBOL;
 
 public sealed partial class KQ0SAA04 : Program

@@ -1,15 +1,3 @@
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.CobolInterfaces;
-using PRIVITIA.Welfare.Common.Formatters;
-using PRIVITIA.Welfare.Common.Logger;
-using PRIVITIA.Welfare.Common.DbInterface;
-using PRIVITIA.Welfare.Common.ErrorHandling;
-using PRIVITIA.Welfare.Common.UserInterface;
-using PRIVITIA.Welfare.Common.Messaging;
-using PRIVITIA.Welfare.Common.Message_Types;
-using PRIVITIA.Welfare.Common.DependencyInjection;
-
-
 using Fujitsu.COBOL;
 
 public sealed partial class KQ0SAA04
@@ -35,6 +23,6 @@ public sealed partial class KQ0SAA04
     private int ahs()
     {
         // Forwards to aht and passes its result back unchanged.
-        return aht();
+        return DInitiering();
     }
 }

@@ -1,9 +1,6 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.Formatters;
-
 public sealed partial class KQ0SAA04
     : Program
 {
@@ -501,7 +498,7 @@ public sealed partial class KQ0SAA04
         ait(@carea, 17057, 1999u);
         int factor1 = __VPA0353A438;
         __VPA0353A438 = -1;
-        aib();
+        EnterInitBlockC();
         __VPA0353A438 = factor1;
         // Here the key is 12 bytes from 11850, which was filled at afa 227 from the aea table.
         ajd(@carea, 15071, @carea, 11850, 12u);

@@ -5,7 +5,7 @@ using Fujitsu.COBOL;
 public sealed partial class KQ0SAA04 : Program {
     /// <summary>
     /// Copies the incoming record (from offset 9784) field by field into the working record (7920
-    /// to 9776), then returns AfterInitialization's result. The two ranges and the scratch area at
+    /// to 9776), then returns CheckInitBlockA's result. The two ranges and the scratch area at
     /// 19080 to 19115 never overlap, so each Array.Copy inside the one data array reads its source
     /// unchanged.
     /// </summary>
@@ -13,7 +13,7 @@ public sealed partial class KQ0SAA04 : Program {
     int DInitiering() {
       // All offsets below index this one shared buffer. Moving or resizing any field in the record
       // layouts means changing every matching offset and length here.
-      byte[] data = this.@data;
+      byte[] data = adh;
       // Scratch space of 48 bytes. The 15-byte results land at 1, 17 or 33, and the narrowed
       // values at 7, 19, 23, 27, 31, 35, 39 or 43. Each field is used up before its slots are
       // reused, so rotating them loses no value.
@@ -463,6 +463,6 @@ public sealed partial class KQ0SAA04 : Program {
       Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(data, 9768, 9, 1, local, 39, 9, 2);
       // Runs only after every field has been moved. Its return value becomes this method's return
       // value.
-      return this.AfterInitialization();
+      return this.CheckInitBlockA();
     }
 }
