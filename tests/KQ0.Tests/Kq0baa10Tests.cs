@@ -12,7 +12,7 @@ public class Kq0baa10Tests
     private static string Text(byte[] a, int offset, int length) => Encoding.Latin1.GetString(a, offset, length);
 
     /// <summary>Runs MAIN afresh on a parameter file of the given lines; returns its storage and printed lines.</summary>
-    private static (int Status, byte[] Storage, string[] Printed) Run(string lines, Action<byte[]> before = null)
+    private static (int Status, byte[] Storage, string[] Printed, string[] Report) Run(string lines, Action<byte[]> before = null)
     {
         object program = Activator.CreateInstance(typeof(Kq0baa10), true);
         byte[] storage = (byte[])Storage.GetValue(program);
@@ -21,18 +21,23 @@ public class Kq0baa10Tests
         string file = Path.GetTempFileName();
         File.WriteAllText(file, lines, Encoding.Latin1);
         Environment.SetEnvironmentVariable("KQ0BAA10", file);
+        string report = Path.GetTempFileName();
+        File.Delete(report);
+        Environment.SetEnvironmentVariable("KQ0SARAP", report);
         TextWriter console = Console.Out;
         var printed = new StringWriter();
         Console.SetOut(printed);
         try
         {
             int status = Kq0baa10.Procedure();
-            return (status, storage, printed.ToString().Split(Environment.NewLine));
+            return (status, storage, printed.ToString().Split(Environment.NewLine), File.Exists(report) ? File.ReadAllLines(report) : new string[0]);
         }
         finally
         {
             Console.SetOut(console);
             File.Delete(file);
+            File.Delete(report);
+            Environment.SetEnvironmentVariable("KQ0SARAP", null);
         }
     }
 
@@ -50,6 +55,11 @@ public class Kq0baa10Tests
         // Each line prints its log: a separator rule first.
         Assert.Equal(new string('-', 80), run.Printed[0]);
         Assert.Equal("00", Text(run.Storage, 5312, 2));
+        // KQ0SARAP writes each line's report under a new log number, its heading naming the line's
+        // decision date and id.
+        Assert.Equal(2, Array.FindAll(run.Report, l => l.Contains("AVSTAMN")).Length);
+        Assert.StartsWith("000000002 AVSTAMN", run.Report[Array.FindLastIndex(run.Report, l => l.Contains("AVSTAMN"))]);
+        Assert.Contains("20240202 00043", run.Report[Array.FindLastIndex(run.Report, l => l.Contains("AVSTAMN"))]);
     }
 
     [Theory]
