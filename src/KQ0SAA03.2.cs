@@ -1,6 +1,5 @@
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
-using PRIVITIA.Welfare.Common.Formatters;
 
 public sealed partial class KQ0SAA03: Program
 {

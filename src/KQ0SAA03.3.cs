@@ -1,10 +1,3 @@
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.Formatters;
-using System.Data.SqlClient;
-using System.Security.Cryptography;
-
-using Fujitsu.COBOL;
-using Fujitsu.COBOL.Runtime;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class KQ0SAA03 : Fujitsu.COBOL.Program    // Kq0baa10

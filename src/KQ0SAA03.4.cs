@@ -1,7 +1,5 @@
 using System;
-using System.Data.SqlClient;
 using Fujitsu.COBOL;
-using System.Runtime.CompilerServices;
 
 public sealed partial class KQ0SAA03 : Program
 {

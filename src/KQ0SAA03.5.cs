@@ -1,8 +1,4 @@
-using System;
-using System.Text;
 using Fujitsu.COBOL;
-using PRIVITIA.Welfare.Common;
-using PRIVITIA.Welfare.Common.Formatters;
 [COBOLCompileOptionAttribute("DECIMAL(MF);ALPHAL(AUTO);RCS(ACP-UCS2,ASP)")]
 [COBOLDebugClassAttribute("00;$;P-MESSAGE=\"StackTrace\";CLASS-SYSEXCEPTION=\"System.Exception\",cls-stringbuilder=\"System.Text.StringBuilder\",cls-sys-string=\"System.String\",theBooleanClass=\"System.Boolean\",theFormDateClass=\"PRIVITIA.Welfare.Common.Formatters.DateTimeFormatter\",theFormPnrClass=\"PRIVITIA.Welfare.Common.Formatters.PersonId\",theSystemDateClass=\"System.DateTime\";DB-BRIDGE=\"Kq1DbTest\";;")]
 [COBOLInternalNameAttribute("KQ0SAA03")]

@@ -267,7 +267,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int LookupPeriod()
 	{
-		return ane();
+		return LookupPeriodExit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -285,7 +285,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int LookupPeriodNext()
 	{
-		return anh();
+		return Section1Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -303,7 +303,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int Section1Next()
 	{
-		return ank();
+		return Section2Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -321,7 +321,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int Section2Next()
 	{
-		return ann();
+		return Section3Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -339,7 +339,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int Section3Next()
 	{
-		return anq();
+		return Section4Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -357,7 +357,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int Section4Next()
 	{
-		return ant();
+		return ReadFirstGuard();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -406,7 +406,7 @@ public sealed partial class KQ0SAA03 :
 		int pos_10;
 		pos_10 = __VPA0356D94C;
 		__VPA0356D94C = -1;
-		aob();
+		TableAccessExit();
 		__VPA0356D94C = pos_10;
 		return ReadFirstExit();
 	}
@@ -448,7 +448,7 @@ public sealed partial class KQ0SAA03 :
 		int pos;
 		pos = __VPA0356D94C;
 		__VPA0356D94C = -1;
-		aob();
+		TableAccessExit();
 		__VPA0356D94C = pos;
 		return ReadNextExit();
 	}
@@ -462,7 +462,7 @@ public sealed partial class KQ0SAA03 :
 			__SSS = pos;
 			return 0;
 		}
-		return aob();
+		return TableAccessExit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -568,7 +568,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int KeyedAccess()
 	{
-		return aok();
+		return KeyedAccessExit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -586,7 +586,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int KeyedAccessNext()
 	{
-		return aon();
+		return Section5Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
@@ -604,7 +604,7 @@ public sealed partial class KQ0SAA03 :
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
 	private int Section5Next()
 	{
-		return aoq();
+		return Section6Exit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
