@@ -192,7 +192,7 @@ public sealed partial class KQ0SAA03: Program
         // Each conversion below runs only if its 9-byte source passes IsZonedNumeric; otherwise
         // the target keeps the value set by the clears above, so the initial moves must come
         // first.
-        if (IsZonedNumeric(_linkage, 6688))
+        if (IsZonedNumeric(_linkage, 6688, 9))
         {
             cnv88.cnvMF88TH(_reg, 7, 9, 1, 
               _linkage, 6688, 9, 3);
@@ -204,7 +204,7 @@ public sealed partial class KQ0SAA03: Program
         }
         aqy(_linkage, 6802, _linkage, 6697, 8);
         aqy(_linkage, 6810, _linkage, 6705, 8);
-        if (IsZonedNumeric(_linkage, 6713))
+        if (IsZonedNumeric(_linkage, 6713, 9))
         {
             cnv88.cnvMF88TH(_reg, 23, 9, 1, 
               _linkage, 6713, 9, 3);
@@ -220,7 +220,7 @@ public sealed partial class KQ0SAA03: Program
             sign = MVEDSM.MvsmSignForZone(_linkage, 6818, 11, 5, 2, 10, 1);
             MVEDSM.MvsmSetSign(_linkage, 6818, 11, _reg, 23, 9, 5, 2, 0, true, (byte)result, (byte)sign);
         }
-        if (IsZonedNumeric(_linkage, 6722))
+        if (IsZonedNumeric(_linkage, 6722, 9))
         {
             cnv88.cnvMF88TH(_reg, 39, 9, 1, 
               _linkage, 6722, 9, 3);
@@ -235,24 +235,6 @@ public sealed partial class KQ0SAA03: Program
         aqy(_linkage, 6877, _linkage, 6769, 6);
         aqy(_linkage, 6883, _linkage, 6775, 10);
         return apg();
-    }
-
-    /// <summary>
-    /// Returns true only when the first 8 bytes classify as 0 in __ClsTestTable and the ninth
-    /// classifies as 0 or the same class as byte 112, so a trailing sign byte still passes; any
-    /// other byte in the 9 makes it false.
-    /// </summary>
-    private static bool IsZonedNumeric(byte[] data, int offset)
-    {
-        for (int i = 0; i < 8; i++)
-        {
-            if (__ClsTestTable[data[offset + i]] != 0)
-            {
-                return false;
-            }
-        }
-        byte last = __ClsTestTable[data[offset + 8]];
-        return last == 0 || last == __ClsTestTable[112];
     }
 
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
