@@ -2,7 +2,7 @@
 
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using System.Numerics;
+    using System.Linq;
     using Fujitsu.COBOL;
 
     [COBOLInternalNameAttribute(@"KQ0SAA11")]
@@ -24,13 +24,7 @@
         // The literals: at 0 (10) and 28 (16) the text that pads a number out to the 20 bytes
         // of the KZ0SNUMF parameter, blank; at 12 (10) the zero that starts each 10-byte signed
         // field, a leading separate sign and nine digits.
-        private static byte[] __LiteralArea = CobolStorage.Spaces(44);
-
-        static KQ0SAA11()
-        {
-            CobolStorage.Fill(__LiteralArea, 12, 1, (byte)'+');
-            CobolStorage.Fill(__LiteralArea, 13, 9, (byte)'0');
-        }
+        private static byte[] __LiteralArea = CobolStorage.Spaces(12).Concat("+000000000"u8.ToArray()).Concat(CobolStorage.Spaces(22)).ToArray();
 
         private static byte[] __ClsTestTable = CobolStorage.ClassTestTable();
 
@@ -104,7 +98,7 @@
         private static void ben(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 2);
         private static void bes(byte[] a, int o, int v) => CobolStorage.Put(a, o, v, 4);
         private static void ber(byte[] a, int o, int v, int last) => CobolStorage.Put(a, o, v, last - o + 1);
-        private static void beq(byte[] a, int o1, int v1, int o2, long v2) { CobolStorage.Put(a, o1, v1, o2 - o1); CobolStorage.Put(a, o2, v2 >> 8 * (o2 - o1), (71 - BitOperations.LeadingZeroCount((ulong)v2)) / 8 - (o2 - o1)); }
+        private static void beq(byte[] a, int o1, int v1, int o2, long v2) { CobolStorage.Put(a, o1, v1, 4); CobolStorage.Put(a, o2, v2 >> 32, 2); }
 
         // Numeric moves in the work form: n digits with the sign of the source's last byte on the
         // target's last byte (the target's first and last byte follow; a zero loses its sign
