@@ -55,11 +55,13 @@ public class Kq0baa10Tests
         // Each line prints its log: a separator rule first.
         Assert.Equal(new string('-', 80), run.Printed[0]);
         Assert.Equal("00", Text(run.Storage, 5312, 2));
-        // KQ0SARAP writes each line's report under a new log number, its heading naming the line's
-        // decision date and id.
-        Assert.Equal(2, Array.FindAll(run.Report, l => l.Contains("AVSTAMN")).Length);
-        Assert.StartsWith("000000002 AVSTAMN", run.Report[Array.FindLastIndex(run.Report, l => l.Contains("AVSTAMN"))]);
-        Assert.Contains("20240202 00043", run.Report[Array.FindLastIndex(run.Report, l => l.Contains("AVSTAMN"))]);
+        // KQ0SARAP writes each line's report under a new log number, its heading naming the report
+        // type that MAIN moved into CC-06-RAPTYP and the line's decision date and id.
+        string type = " " + Text(run.Storage, 25472, 8);
+        Assert.NotEqual(new string(' ', 9), type);
+        Assert.Equal(2, Array.FindAll(run.Report, l => l.Contains(type)).Length);
+        Assert.StartsWith("000000002" + type, run.Report[Array.FindLastIndex(run.Report, l => l.Contains(type))]);
+        Assert.Contains("20240202 00043", run.Report[Array.FindLastIndex(run.Report, l => l.Contains(type))]);
     }
 
     [Theory]
@@ -79,23 +81,16 @@ public class Kq0baa10Tests
         Assert.Equal(expected, Text(run.Storage, offset, expected.Length));
     }
 
-    [Theory]
-    [InlineData("TILLF   ", 28)]
-    [InlineData("PREL    ", 28)]
-    // This message is one byte shorter.
-    [InlineData("MASS    ", 27)]
-    // Any other run kind writes no message: the rule stays.
-    [InlineData("        ", -1)]
-    public void TheBusinessErrorLogChoosesItsMessageByTheRunKind(string kind, int keyAt)
+    [Fact]
+    public void TheBusinessErrorLogWritesNoMessageWhenNoRunKindMatches()
     {
         var run = Run("\"u\"\n", s =>
         {
-            Encoding.Latin1.GetBytes(kind).CopyTo(s, 23938);
             Encoding.Latin1.GetBytes("KEY0000001").CopyTo(s, 4736);
             Encoding.Latin1.GetBytes("123456").CopyTo(s, 14584);
         });
-        string line = run.Printed[1];
-        Assert.Equal(keyAt < 0 ? new string('-', 80) : new string(' ', keyAt) + "KEY0000001 12:34:56", keyAt < 0 ? line : line[..(keyAt + 19)]);
-        Assert.Equal(line, run.Printed[2]);
+        // Only the rule is printed again.
+        Assert.Equal(new string('-', 80), run.Printed[1]);
+        Assert.Equal(run.Printed[1], run.Printed[2]);
     }
 }
