@@ -44,12 +44,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     this.__VPA0372A4C8 = -1;
     this.fme();
     this.__VPA0372A4C8 = saved;
-    this.fmg();
-    this.fmi();
+    // fmj fills the fee-form slots (9614 to 9699) that fmh, under fmg, reads back per form, so it
+    // runs first; the rest follow in generated-name order.
     saved = this.__VPA0372B07C;
     this.__VPA0372B07C = -1;
     this.fmj();
     this.__VPA0372B07C = saved;
+    this.fmg();
+    this.fmi();
     this.fmn();
     this.fmo();
     this.fmq();

@@ -61,4 +61,12 @@ public class KQ0SAAB3Tests
     {
         Assert.Equal(date, Text(Call((4, 25, stage), (1, 54, date)).storage, slot, 8));
     }
+
+    [Fact]
+    public void TheFeeFormFieldsAreEditedFromTheSlotsOfTheSameCall()
+    {
+        var storage = Call((4, 25, "000000022"), (0, 2, "20240315")).storage;
+        Assert.Equal("20240315", Text(storage, 10894, 8));
+        Assert.Equal("000000022", Text(storage, 10902, 9));
+    }
 }
