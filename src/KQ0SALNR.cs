@@ -54,8 +54,8 @@ public sealed partial class KQ0SALNR : Program
         long next = 0;
         if (IsNumeric(series, at, 3) && CobolStorage.Number(series, at, 3) > 0)
         {
-            string key = System.Text.Encoding.ASCII.GetString(__LinkAp.Block, __LinkAp.Offset, 2)
-                + System.Text.Encoding.ASCII.GetString(series, at, 3);
+            string key = System.Text.Encoding.Latin1.GetString(__LinkAp.Block, __LinkAp.Offset, 2)
+                + System.Text.Encoding.Latin1.GetString(series, at, 3);
             __Given.TryGetValue(key, out long last);
             if (last < LastNumber)
                 __Given[key] = next = last + 1;

@@ -87,4 +87,15 @@ public class KQ0SAA41Tests
         Assert.Equal(status, KQ0SALNR.Procedure(new COBOLData(area, 0, 185), new COBOLData(area, 185, 3), new COBOLData(area, 188, 9)));
         Assert.Equal(number, Text(area, 188, 9));
     }
+
+    [Fact]
+    public void KQ0SALNRKeepsASeriesForEachCustomerCodeAboveASCII()
+    {
+        foreach (string customer in new[] { "\u00C51", "\u00C41" })
+        {
+            byte[] area = Encoding.Latin1.GetBytes(customer.PadRight(185) + "069000000000");
+            KQ0SALNR.Procedure(new COBOLData(area, 0, 185), new COBOLData(area, 185, 3), new COBOLData(area, 188, 9));
+            Assert.Equal("000000001", Text(area, 188, 9));
+        }
+    }
 }
