@@ -113,7 +113,6 @@ public sealed partial class KQ0SAA03 : Program
         InitLinkArea();
         ResetRowIndex();
         CopyTableRow();
-        CopyTableRowExit();
         aow();
         ape();
         return __ProgramStatus1;

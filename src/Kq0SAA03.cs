@@ -248,8 +248,7 @@ public sealed partial class KQ0SAA03 :
 		__VPA0352A358 = -1;
 		ReadFirstByKey();
 		__VPA0352A358 = pos;
-		__SSS=0;
-		return -1;
+		return CopyTableRowExit();
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
