@@ -256,7 +256,7 @@ public sealed partial class KQ0SAA04
         // Each table entry is 72 bytes long. For example, a counter value of 2 reads the 12 bytes
         // at aea offset 128 + 144 = 272.
         int i = factor * 72;
-        ajd(@carea, 11801, aea.Block, aea.Offset + 128 + i, 12u);
+        ajd(@carea, 11850, aea.Block, aea.Offset + 128 + i, 12u);
         saved = __VPA035ABBF4;
         __VPA035ABBF4 = -1;
         agc();

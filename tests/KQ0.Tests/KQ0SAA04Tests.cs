@@ -41,6 +41,9 @@ public class KQ0SAA04Tests
         Assert.Equal("11111", Text(cc03, 232, 5));
         Assert.Equal(amounts, Text(cc03, 237, 34));
         Assert.Equal("1", Text(cc03, 271, 1));
+        // The keyed read takes its key from 11850, where afa puts the 12 bytes of the table row at
+        // the counter, which starts at 0 (aea 128).
+        Assert.Equal(Text(cc03, 128, 12), Text(WorkingStorage(), 11850, 12));
         Assert.All(records[0].Block, b => Assert.Equal((byte)' ', b));
     }
 
