@@ -543,7 +543,6 @@ public sealed partial class Kq0baa10 : Program
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int fz()
 	{
-		byte[] array = s;
 		int num;
 		// A non-zero flag from an earlier step ends this record's chain here. The flag is copied
 		// into __SSS and 0 is returned, so ga and gb are not run for this record.
@@ -558,8 +557,7 @@ public sealed partial class Kq0baa10 : Program
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int ga()
 	{
-		byte[] array = s;
-		// Only passes control on to gb. The local array is not used.
+		// Only passes control on to gb.
 		return gb();
 	}
 }

@@ -345,7 +345,6 @@ public sealed partial class KQ0SAA02 : Fujitsu.COBOL.Program {
 
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$13DB544{;0}")]
     private int yp() {
-        byte[] storage = uq;
         int exitStatus;
         // The status is read once and kept in exitStatus, so the value stored in __SSS is the same
         // one that was tested.
@@ -358,7 +357,6 @@ public sealed partial class KQ0SAA02 : Fujitsu.COBOL.Program {
 
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$13DB544{;0}")]
     private int yq() {
-        byte[] storage = uq;
         return yr();
     }
 }

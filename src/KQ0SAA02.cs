@@ -47,7 +47,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int wz()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA0378CAA8;
@@ -63,15 +62,12 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xa()
     {
-        byte[] uq = this.uq;
-
         return xb();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xc()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA037E67A0;
@@ -83,15 +79,12 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xd()
     {
-        byte[] uq = this.uq;
-
         return xe();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xf()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA0378CC60;
@@ -103,8 +96,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xg()
     {
-        byte[] uq = this.uq;
-
         return xh();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
@@ -142,7 +133,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xi()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA0378CCC4;
@@ -154,8 +144,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xj()
     {
-        byte[] uq = this.uq;
-
         return xk();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
@@ -182,7 +170,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xl()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA0378D340;
@@ -197,15 +184,12 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xm()
     {
-        byte[] uq = this.uq;
-
         return xn();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xo()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA037E7864;
@@ -217,15 +201,12 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xp()
     {
-        byte[] uq = this.uq;
-
         return xq();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xr()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA0378D580;
@@ -238,8 +219,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xs()
     {
-        byte[] uq = this.uq;
-
         return xt();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
@@ -277,7 +256,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xu()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA035E8C28;
@@ -289,8 +267,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xv()
     {
-        byte[] uq = this.uq;
-
         return xw();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
@@ -340,7 +316,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xx()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA035E9468;
@@ -352,8 +327,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xy()
     {
-        byte[] uq = this.uq;
-
         return xz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
@@ -415,7 +388,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int ya()
     {
-        byte[] uq = this.uq;
         int goReturn;
 
         goReturn = this.__VPA037E673C;
@@ -427,8 +399,6 @@ public sealed partial class KQ0SAA02 : global::Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int yb()
     {
-        byte[] uq = this.uq;
-
         return yc();
     }
 

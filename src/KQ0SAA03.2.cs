@@ -148,8 +148,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int apd()
     {
-        byte[] _linkage = ale;
-
         int status;
         if((status = __VPA03482220) != 0)
         {
@@ -164,8 +162,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int ape()
     {
-        byte[] _linkage = ale;
-
         return apf();
     }
 
@@ -240,8 +236,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int apg()
     {
-        byte[] _linkage = ale;
-
         int status;
         // A nonzero __VPA0352AE9C is copied to __SSS and returns 0, which skips api; __SSS is left
         // unchanged when the value is zero.
@@ -256,8 +250,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int aph()
     {
-        byte[] _linkage = ale;
-
         return api();
     }
 
@@ -315,8 +307,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int apj()
     {
-        byte[] _linkage = ale;
-
         int status;
         if((status = __VPA0352B6DC) != 0)
         {
@@ -329,8 +319,6 @@ public sealed partial class KQ0SAA03: Program
     [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int apk()
     {
-        byte[] _linkage = ale;
-
         return apl();
     }
 }

@@ -49,7 +49,7 @@ public sealed partial class KQ0SAA04 : Fujitsu.COBOL.Program {
             Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 24, 4, 1, data, 6476, 4, 3);
             int flags = 0;
             flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 6822, 6, work, 24, 4, 1, 0, 2) | flags;
-            Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 6822, 6, 3, 2, (byte)46, 1);
+            Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 6822, 6, 3, 2, 46, 1);
             flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 6822, 6, work, 24, 4, 4, 2, 2) | flags;
             int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 6822, 6, 5, 2, 5, 1);
             Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 6822, 6, work, 24, 4, 5, 2, 0, true, (byte)flags, (byte)sign);

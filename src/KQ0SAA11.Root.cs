@@ -69,20 +69,17 @@
 
         [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbf() {
-            var areaP = ays;
             return this.bbg();
         }
 
         [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbr() {
-            byte[] area = this.ays;
             this.__SSS = 0;
             return -1;
         }
 
         [COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bcg() {
-            byte[] pX = ays;
             __SSS = 0;
             return -1;
         }

@@ -204,7 +204,6 @@ public sealed partial class KQ0SAA11 : Program
   [COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
   private int bcb() {
     int status;
-    byte[] pX = ays;
     // A nonzero status is saved in __SSS and returns 0 at once, so bcc and the formatting in bcd
     // are skipped.
     if ((status = __VPA02E6CB34)!=0) {
@@ -216,7 +215,6 @@ public sealed partial class KQ0SAA11 : Program
 
   [COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
   private int bcc() {
-    byte[] pX = ays;
     return bcd();
   }
 
@@ -358,7 +356,6 @@ public sealed partial class KQ0SAA11 : Program
   [COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
   private int bce() {
     int status;
-    byte[] pX = ays;
     if ((status = __VPA02E6D374)!=0) {
       __SSS = status;
       return 0;
@@ -368,7 +365,6 @@ public sealed partial class KQ0SAA11 : Program
 
   [COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
   private int bcf() {
-    byte[] pX = ays;
     return bcg();
   }
 }

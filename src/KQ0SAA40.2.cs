@@ -11,7 +11,6 @@ public sealed partial class KQ0SAA40
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
   private int dxb()
   {
-    byte[] MEMORY = dun;
     return dxc();
   }
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
@@ -284,7 +283,6 @@ public sealed partial class KQ0SAA40
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
   private int dxd()
   {
-    byte[] MEMORY = dun;
     int status;
     // If __VPA0310310C is nonzero, it is saved in __SSS and the step returns 0. Every later step,
     // including the number formatting, is then skipped.
@@ -298,7 +296,6 @@ public sealed partial class KQ0SAA40
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
   private int dxe()
   {
-    byte[] MEMORY = dun;
     return dxf();
   }
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
@@ -455,7 +452,6 @@ public sealed partial class KQ0SAA40
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
   private int dxg()
   {
-    byte[] MEMORY = dun;
     int status;
     // This is the second exit check. It behaves like the one in dxd but reads __VPA0310394C. It
     // runs only after every number has been written back.
@@ -469,7 +465,6 @@ public sealed partial class KQ0SAA40
   [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
   private int dxh()
   {
-    byte[] MEMORY = dun;
     return dxi();
   }
 }

@@ -76,7 +76,6 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efs() {
-		byte[] __buf = this.ead;
 		int __tns;
 		// A nonzero __VPA0318C694 is stored in __SSS and returns 0, so eft and efu never run.
 		if((__tns = this.__VPA0318C694) != 0){
@@ -89,15 +88,11 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eft() {
-		byte[] __buf = this.ead;
-
-
 		return this.efu();
 	}
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efv() {
-		byte[] __buf = this.ead;
 		int __tns;
 		if((__tns = this.__VPA0318CED4) != 0){
 			this.__SSS = __tns;
@@ -109,9 +104,6 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efw() {
-		byte[] __buf = this.ead;
-
-
 		return this.InitializeOutputFields();
 	}
 }

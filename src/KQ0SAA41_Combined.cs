@@ -5,7 +5,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebt() {
-		byte[] @as = ead;
 		__SSS = 0;
 		// __SSS = 0 with -1 ends the chain with no further jump.
 		return -1;
@@ -13,7 +12,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebu() {
-		byte[] @as = ead;
 		return ebv();
 	}
 
@@ -40,21 +38,18 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebw() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebx() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eby() {
-		byte[] @as = ead;
 		int __GOTO;
 		// Every check of this shape works the same way. A nonzero slot value is a pending jump
 		// target: it is handed to the dispatcher through __SSS and 0 is returned. Only a zero slot
@@ -65,14 +60,12 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebz() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eca() {
-		byte[] @as = ead;
 		return ecb();
 	}
 
@@ -86,14 +79,12 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecd() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ece() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA030626C8) != 0) { __SSS = __GOTO; return 0; }
 		return ecf();
@@ -101,14 +92,12 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecf() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecg() {
-		byte[] @as = ead;
 		return ech();
 	}
 
@@ -134,7 +123,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eci() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03062534) != 0) { __SSS = __GOTO; return 0; }
 		return ecj();
@@ -142,21 +130,18 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecj() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eck() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecl() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03112BA0) != 0) { __SSS = __GOTO; return 0; }
 		return ecm();
@@ -164,14 +149,12 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecm() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecn() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03112C04) != 0) { __SSS = __GOTO; return 0; }
 		return eco();
@@ -179,7 +162,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eco() {
-		byte[] @as = ead;
 		return ecp();
 	}
 
@@ -271,7 +253,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecr() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA030949D0) != 0) { __SSS = __GOTO; return 0; }
 		return ecs();
@@ -279,20 +260,17 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecs() {
-		byte[] @as = ead;
 		__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ect() {
-		byte[] @as = ead;
 		return ecu();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecv() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA0306204C) != 0) { __SSS = __GOTO; return 0; }
 		__SSS = 0;
@@ -301,7 +279,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecw() {
-		byte[] @as = ead;
 		return ecx();
 	}
 
@@ -341,7 +318,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecy() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03112CCC) != 0) { __SSS = __GOTO; return 0; }
 		return ecz();
@@ -349,7 +325,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecz() {
-		byte[] @as = ead;
 		return eda();
 	}
 
@@ -377,7 +352,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edb() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03112DB8) != 0) { __SSS = __GOTO; return 0; }
 		return edc();
@@ -385,13 +359,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edc() {
-		byte[] @as = ead;
 		return edd();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ede() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA0318D820) != 0) { __SSS = __GOTO; return 0; }
 		return edf();
@@ -399,13 +371,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edf() {
-		byte[] @as = ead;
 		return edg();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edh() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03113300) != 0) { __SSS = __GOTO; return 0; }
 		return edi();
@@ -413,7 +383,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edi() {
-		byte[] @as = ead;
 		return edj();
 	}
 
@@ -446,7 +415,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edk() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA659C) != 0) { __SSS = __GOTO; return 0; }
 		return edl();
@@ -454,7 +422,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edl() {
-		byte[] @as = ead;
 		return edm();
 	}
 
@@ -481,7 +448,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edn() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA66A8) != 0) { __SSS = __GOTO; return 0; }
 		return edo();
@@ -489,13 +455,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edo() {
-		byte[] @as = ead;
 		return edp();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edq() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA031A48D0) != 0) { __SSS = __GOTO; return 0; }
 		return edr();
@@ -503,13 +467,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edr() {
-		byte[] @as = ead;
 		return eds();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edt() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA6644) != 0) { __SSS = __GOTO; return 0; }
 		return edu();
@@ -517,13 +479,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edu() {
-		byte[] @as = ead;
 		return edv();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edw() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02F86F90) != 0) { __SSS = __GOTO; return 0; }
 		return edx();
@@ -531,13 +491,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edx() {
-		byte[] @as = ead;
 		return edy();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edz() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02F863EC) != 0) { __SSS = __GOTO; return 0; }
 		return eea();
@@ -545,13 +503,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eea() {
-		byte[] @as = ead;
 		return eeb();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eec() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03062448) != 0) { __SSS = __GOTO; return 0; }
 		return eed();
@@ -559,7 +515,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eed() {
-		byte[] @as = ead;
 		return eee();
 	}
 
@@ -599,7 +554,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eef() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA624C) != 0) { __SSS = __GOTO; return 0; }
 		return eeg();
@@ -607,7 +561,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eeg() {
-		byte[] @as = ead;
 		return eeh();
 	}
 
@@ -634,7 +587,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eei() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA6538) != 0) { __SSS = __GOTO; return 0; }
 		return eej();
@@ -642,13 +594,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eej() {
-		byte[] @as = ead;
 		return eek();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eel() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA031B71D8) != 0) { __SSS = __GOTO; return 0; }
 		return eem();
@@ -656,13 +606,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eem() {
-		byte[] @as = ead;
 		return een();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eeo() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA02FA62F4) != 0) { __SSS = __GOTO; return 0; }
 		return eep();
@@ -670,13 +618,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eep() {
-		byte[] @as = ead;
 		return eeq();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eer() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA030625DC) != 0) { __SSS = __GOTO; return 0; }
 		return ees();
@@ -684,13 +630,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ees() {
-		byte[] @as = ead;
 		return eet();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eeu() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03062138) != 0) { __SSS = __GOTO; return 0; }
 		return eev();
@@ -698,13 +642,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eev() {
-		byte[] @as = ead;
 		return eew();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eex() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA030633B8) != 0) { __SSS = __GOTO; return 0; }
 		return eey();
@@ -712,13 +654,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eey() {
-		byte[] @as = ead;
 		return eez();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efa() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03094FE8) != 0) { __SSS = __GOTO; return 0; }
 		return efb();
@@ -726,13 +666,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efb() {
-		byte[] @as = ead;
 		return efc();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efd() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA0318C450) != 0) { __SSS = __GOTO; return 0; }
 		__SSS = 0;
@@ -741,13 +679,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efe() {
-		byte[] @as = ead;
 		return eff();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efg() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA03113128) != 0) { __SSS = __GOTO; return 0; }
 		return efh();
@@ -755,13 +691,11 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efh() {
-		byte[] @as = ead;
 		return efi();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efj() {
-		byte[] @as = ead;
 		int __GOTO;
 		if ((__GOTO = __VPA0311329C) != 0) { __SSS = __GOTO; return 0; }
 		return efk();
@@ -769,7 +703,6 @@ public sealed partial class KQ0SAA41 : Program {
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efk() {
-		byte[] @as = ead;
 		return InitializeFields();
 	}
 }

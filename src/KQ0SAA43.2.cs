@@ -4,17 +4,14 @@ public sealed partial class KQ0SAA43 : Program
 {
     private int eke()
     {
-        byte[] smem = eje;
         return ekf();
     }
     private int ekf()
     {
-        byte[] smem = eje;
         return ekg();
     }
     private int ekg()
     {
-        byte[] smem = eje;
         int jumpResult;
         // A nonzero value flags a pending return. It is passed on through __SSS, and returning 0
         // stops the chain before ekh runs.
@@ -27,14 +24,12 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int ekh()
     {
-        byte[] smem = eje;
         // Clearing __SSS and returning -1 ends this chain with no pending return.
         __SSS = 0;
         return -1;
     }
     private int eki()
     {
-        byte[] smem = eje;
         // The state is set to -1 only while elw runs and is then restored, so the caller's own
         // setting survives the call.
         int savedElwState = __VPA031889B4;
@@ -50,13 +45,11 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int ekj()
     {
-        byte[] smem = eje;
         __SSS = 0;
         return -1;
     }
     private int ekk()
     {
-        byte[] smem = eje;
         int savedEleState = __VPA03189054;
         __VPA03189054 = -1;
         ele();
@@ -66,13 +59,11 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int ekl()
     {
-        byte[] smem = eje;
         __SSS = 0;
         return -1;
     }
     private int ekm()
     {
-        byte[] smem = eje;
         return ekn();
     }
     private int ekn()
@@ -93,7 +84,6 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int eko()
     {
-        byte[] smem = eje;
         int jumpResult;
         if((jumpResult = __VPA031896B0) != 0)
         {
@@ -104,12 +94,10 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int ekp()
     {
-        byte[] smem = eje;
         return ekq();
     }
     private int ekq()
     {
-        byte[] smem = eje;
         int savedEmfState = __VPA031E2B00;
         __VPA031E2B00 = -1;
         emf();

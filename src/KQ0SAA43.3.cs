@@ -6,7 +6,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekr()
     {
-        var __LSTORAGE = eje;
         int __WK0610;
         if ((__WK0610 = __VPA031893A0) != 0)
         {
@@ -21,14 +20,12 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eks()
     {
-        var __LSTORAGE = eje;
         __SSS = 0;
         return -1;
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekt()
     {
-        var __LSTORAGE = eje;
         int __WK0611;
         if ((__WK0611 = __VPA031892F8) != 0)
         {
@@ -43,7 +40,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eku()
     {
-        var __LSTORAGE = eje;
         __SSS = 0;
         return -1;
     }
@@ -52,7 +48,6 @@ public sealed partial class KQ0SAA43 : Program
     {
         // Pass-through paragraph. It only hands control to the next one, and its result is passed
         // back unchanged.
-        var __LSTORAGE = eje;
         return ekw();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -129,7 +124,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekx()
     {
-        var __LSTORAGE = eje;
         int __WK0613;
         if ((__WK0613 = __VPA031E2E28) != 0)
         {
@@ -144,19 +138,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eky()
     {
-        var __LSTORAGE = eje;
         return ekz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekz()
     {
-        var __LSTORAGE = eje;
         return ela();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ela()
     {
-        var __LSTORAGE = eje;
         int __WK0614;
         if ((__WK0614 = __VPA03188A7C) != 0)
         {
@@ -174,7 +165,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elb()
     {
-        var __LSTORAGE = eje;
         return elc();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -220,7 +210,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eld()
     {
-        var __LSTORAGE = eje;
         int __WK0617;
         if ((__WK0617 = __VPA03188FF0) != 0)
         {
@@ -235,7 +224,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ele()
     {
-        var __LSTORAGE = eje;
         return elf();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -264,7 +252,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elg()
     {
-        var __LSTORAGE = eje;
         int __WK0619;
         if ((__WK0619 = __VPA03189054) != 0)
         {
@@ -279,19 +266,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elh()
     {
-        var __LSTORAGE = eje;
         return eli();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eli()
     {
-        var __LSTORAGE = eje;
         return elj();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elj()
     {
-        var __LSTORAGE = eje;
         int __WK0620;
         if ((__WK0620 = __VPA0321D0EC) != 0)
         {
@@ -306,19 +290,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elk()
     {
-        var __LSTORAGE = eje;
         return ell();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ell()
     {
-        var __LSTORAGE = eje;
         return elm();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elm()
     {
-        var __LSTORAGE = eje;
         int __WK0621;
         if ((__WK0621 = __VPA031881E0) != 0)
         {
@@ -333,7 +314,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eln()
     {
-        var __LSTORAGE = eje;
         return elo();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -373,7 +353,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elp()
     {
-        var __LSTORAGE = eje;
         int __WK0624;
         if ((__WK0624 = __VPA031E2C94) != 0)
         {
@@ -388,7 +367,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elq()
     {
-        var __LSTORAGE = eje;
         return elr();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -415,7 +393,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int els()
     {
-        var __LSTORAGE = eje;
         int __WK0626;
         if ((__WK0626 = __VPA031E2CF8) != 0)
         {
@@ -430,19 +407,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elt()
     {
-        var __LSTORAGE = eje;
         return elu();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elu()
     {
-        var __LSTORAGE = eje;
         return elv();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elv()
     {
-        var __LSTORAGE = eje;
         int __WK0627;
         if ((__WK0627 = __VPA0310C1BC) != 0)
         {
@@ -457,19 +431,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elw()
     {
-        var __LSTORAGE = eje;
         return elx();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elx()
     {
-        var __LSTORAGE = eje;
         return ely();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ely()
     {
-        var __LSTORAGE = eje;
         int __WK0628;
         if ((__WK0628 = __VPA031889B4) != 0)
         {
@@ -484,19 +455,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elz()
     {
-        var __LSTORAGE = eje;
         return ema();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ema()
     {
-        var __LSTORAGE = eje;
         return emb();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emb()
     {
-        var __LSTORAGE = eje;
         int __WK0629;
         if ((__WK0629 = __VPA031E29F4) != 0)
         {
@@ -511,19 +479,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emc()
     {
-        var __LSTORAGE = eje;
         return emd();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emd()
     {
-        var __LSTORAGE = eje;
         return eme();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eme()
     {
-        var __LSTORAGE = eje;
         int __WK0630;
         if ((__WK0630 = __VPA031E2A9C) != 0)
         {
@@ -538,19 +503,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emf()
     {
-        var __LSTORAGE = eje;
         return emg();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emg()
     {
-        var __LSTORAGE = eje;
         return emh();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emh()
     {
-        var __LSTORAGE = eje;
         int __WK0631;
         if ((__WK0631 = __VPA031E2B00) != 0)
         {
@@ -565,19 +527,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emi()
     {
-        var __LSTORAGE = eje;
         return emj();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emj()
     {
-        var __LSTORAGE = eje;
         return emk();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emk()
     {
-        var __LSTORAGE = eje;
         int __WK0632;
         if ((__WK0632 = __VPA031E3E94) != 0)
         {
@@ -592,7 +551,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eml()
     {
-        var __LSTORAGE = eje;
         return emm();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -633,7 +591,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emn()
     {
-        var __LSTORAGE = eje;
         int __WK0635;
         if ((__WK0635 = __VPA03277DA0) != 0)
         {
@@ -648,7 +605,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emo()
     {
-        var __LSTORAGE = eje;
         return emp();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -675,7 +631,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emq()
     {
-        var __LSTORAGE = eje;
         int __WK0637;
         if ((__WK0637 = __VPA03277E48) != 0)
         {
@@ -690,19 +645,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emr()
     {
-        var __LSTORAGE = eje;
         return ems();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ems()
     {
-        var __LSTORAGE = eje;
         return emt();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emt()
     {
-        var __LSTORAGE = eje;
         int __WK0638;
         if ((__WK0638 = __VPA032F92A0) != 0)
         {
@@ -717,19 +669,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emu()
     {
-        var __LSTORAGE = eje;
         return emv();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emv()
     {
-        var __LSTORAGE = eje;
         return emw();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emw()
     {
-        var __LSTORAGE = eje;
         int __WK0639;
         if ((__WK0639 = __VPA0318804C) != 0)
         {
@@ -744,7 +693,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emx()
     {
-        var __LSTORAGE = eje;
         return emy();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
@@ -781,7 +729,6 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emz()
     {
-        var __LSTORAGE = eje;
         int __WK0642;
         if ((__WK0642 = __VPA031E2B64) != 0)
         {
@@ -799,19 +746,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ena()
     {
-        var __LSTORAGE = eje;
         return enb();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enb()
     {
-        var __LSTORAGE = eje;
         return enc();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enc()
     {
-        var __LSTORAGE = eje;
         int __WK0643;
         if ((__WK0643 = __VPA0330C370) != 0)
         {
@@ -826,19 +770,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int end()
     {
-        var __LSTORAGE = eje;
         return ene();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ene()
     {
-        var __LSTORAGE = eje;
         return enf();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enf()
     {
-        var __LSTORAGE = eje;
         int __WK0644;
         if ((__WK0644 = __VPA03188A18) != 0)
         {
@@ -853,19 +794,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eng()
     {
-        var __LSTORAGE = eje;
         return enh();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enh()
     {
-        var __LSTORAGE = eje;
         return eni();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eni()
     {
-        var __LSTORAGE = eje;
         int __WK0645;
         if ((__WK0645 = __VPA031E2368) != 0)
         {
@@ -880,19 +818,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enj()
     {
-        var __LSTORAGE = eje;
         return enk();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enk()
     {
-        var __LSTORAGE = eje;
         return enl();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enl()
     {
-        var __LSTORAGE = eje;
         int __WK0646;
         if ((__WK0646 = __VPA03277FDC) != 0)
         {
@@ -907,19 +842,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enm()
     {
-        var __LSTORAGE = eje;
         return enn();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enn()
     {
-        var __LSTORAGE = eje;
         return eno();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eno()
     {
-        var __LSTORAGE = eje;
         int __WK0647;
         if ((__WK0647 = __VPA03277F34) != 0)
         {
@@ -934,19 +866,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enp()
     {
-        var __LSTORAGE = eje;
         return enq();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enq()
     {
-        var __LSTORAGE = eje;
         return enr();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enr()
     {
-        var __LSTORAGE = eje;
         int __WK0648;
         if ((__WK0648 = __VPA03188310) != 0)
         {
@@ -961,19 +890,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ens()
     {
-        var __LSTORAGE = eje;
         return ent();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ent()
     {
-        var __LSTORAGE = eje;
         return enu();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enu()
     {
-        var __LSTORAGE = eje;
         int __WK0649;
         if ((__WK0649 = __VPA031887DC) != 0)
         {
@@ -988,19 +914,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int env()
     {
-        var __LSTORAGE = eje;
         return enw();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enw()
     {
-        var __LSTORAGE = eje;
         return enx();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enx()
     {
-        var __LSTORAGE = eje;
         int __WK0650;
         if ((__WK0650 = __VPA031883B8) != 0)
         {
@@ -1015,19 +938,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eny()
     {
-        var __LSTORAGE = eje;
         return enz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enz()
     {
-        var __LSTORAGE = eje;
         return eoa();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eoa()
     {
-        var __LSTORAGE = eje;
         int __WK0651;
         if ((__WK0651 = __VPA03188F8C) != 0)
         {
@@ -1042,19 +962,16 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eob()
     {
-        var __LSTORAGE = eje;
         return eoc();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eoc()
     {
-        var __LSTORAGE = eje;
         return eod();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eod()
     {
-        var __LSTORAGE = eje;
         int __WK0652;
         if ((__WK0652 = __VPA03188EA0) != 0)
         {
@@ -1069,13 +986,11 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eoe()
     {
-        var __LSTORAGE = eje;
         return eof();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eof()
     {
-        var __LSTORAGE = eje;
         __SSS = 0;
         return -1;
     }

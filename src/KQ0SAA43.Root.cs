@@ -316,7 +316,6 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 
 	private int eom()
 	{
-		byte[] program = this.eje;
 		int gqm;
 
 		// A nonzero pending code is saved to __SSS, and the method returns 0 without calling eon,
@@ -333,7 +332,6 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 
 	private int eon()
 	{
-		byte[] program = this.eje;
 		return this.eoo();
 	}
 } //KQ0SAA43

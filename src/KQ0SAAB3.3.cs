@@ -56,8 +56,6 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpa()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372ADBC;
         if ((rc__VPA0372ADBC = __VPA0372ADBC) != 0)
         {
@@ -71,8 +69,6 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpb()
     {
-        byte[] buf = fla;
-
         return fpc();
     }
 
@@ -105,8 +101,6 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpd()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372AFD4;
         if ((rc__VPA0372AFD4 = __VPA0372AFD4) != 0)
         {
@@ -124,24 +118,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpe()
     {
-        byte[] buf = fla;
-
         return fpf();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpf()
     {
-        byte[] buf = fla;
-
         return fpg();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpg()
     {
-        byte[] buf = fla;
-
         // This checks the field that fpc and foz restore after fpe. So the value it tests is the
         // one from before those calls, not -1.
         int rc__VPA037ADDA0;
@@ -157,24 +145,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fph()
     {
-        byte[] buf = fla;
-
         return fpi();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpi()
     {
-        byte[] buf = fla;
-
         return fpj();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpj()
     {
-        byte[] buf = fla;
-
         int rc__VPA03556FC4;
         if ((rc__VPA03556FC4 = __VPA03556FC4) != 0)
         {
@@ -188,24 +170,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpk()
     {
-        byte[] buf = fla;
-
         return fpl();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpl()
     {
-        byte[] buf = fla;
-
         return fpm();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpm()
     {
-        byte[] buf = fla;
-
         int rc__VPA03557808;
         if ((rc__VPA03557808 = __VPA03557808) != 0)
         {
@@ -219,24 +195,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpn()
     {
-        byte[] buf = fla;
-
         return fpo();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpo()
     {
-        byte[] buf = fla;
-
         return fpp();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpp()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372AF70;
         if ((rc__VPA0372AF70 = __VPA0372AF70) != 0)
         {
@@ -250,24 +220,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpq()
     {
-        byte[] buf = fla;
-
         return fpr();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpr()
     {
-        byte[] buf = fla;
-
         return fps();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fps()
     {
-        byte[] buf = fla;
-
         int rc__VPA03557F0C;
         if ((rc__VPA03557F0C = __VPA03557F0C) != 0)
         {
@@ -281,24 +245,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpt()
     {
-        byte[] buf = fla;
-
         return fpu();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpu()
     {
-        byte[] buf = fla;
-
         return fpv();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpv()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372AEA8;
         if ((rc__VPA0372AEA8 = __VPA0372AEA8) != 0)
         {
@@ -312,24 +270,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpw()
     {
-        byte[] buf = fla;
-
         return fpx();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpx()
     {
-        byte[] buf = fla;
-
         return fpy();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpy()
     {
-        byte[] buf = fla;
-
         int rc__VPA03694D10;
         if ((rc__VPA03694D10 = __VPA03694D10) != 0)
         {
@@ -343,24 +295,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpz()
     {
-        byte[] buf = fla;
-
         return fqa();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqa()
     {
-        byte[] buf = fla;
-
         return fqb();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqb()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372AF0C;
         if ((rc__VPA0372AF0C = __VPA0372AF0C) != 0)
         {
@@ -374,24 +320,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqc()
     {
-        byte[] buf = fla;
-
         return fqd();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqd()
     {
-        byte[] buf = fla;
-
         return fqe();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqe()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372AA4C;
         if ((rc__VPA0372AA4C = __VPA0372AA4C) != 0)
         {
@@ -405,24 +345,18 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqf()
     {
-        byte[] buf = fla;
-
         return fqg();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqg()
     {
-        byte[] buf = fla;
-
         return fqh();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqh()
     {
-        byte[] buf = fla;
-
         int rc__VPA0372ABC0;
         if ((rc__VPA0372ABC0 = __VPA0372ABC0) != 0)
         {
@@ -436,8 +370,6 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqi()
     {
-        byte[] buf = fla;
-
         return fqj();
     }
 }

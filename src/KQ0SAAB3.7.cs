@@ -97,7 +97,7 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
         // The first 9 digits go in as the integer part. A fixed byte is set after them, then the
         // last 2 digits follow as decimals.
         int flags = MVEDSM.MvsmZoneToZone(area, target, 13, work, workOffset, 11, 1, 0, 9);
-        MVEDSM.MvsmNotNumber(area, target, 13, 10, 9, (byte)46, 1);
+        MVEDSM.MvsmNotNumber(area, target, 13, 10, 9, 46, 1);
         flags = MVEDSM.MvsmZoneToZone(area, target, 13, work, workOffset, 11, 11, 9, 2) | flags;
         int sign = MVEDSM.MvsmSignForZone(area, target, 13, 5, 2, 12, 1);
         MVEDSM.MvsmSetSign(area, target, 13, work, workOffset, 11, 5, 2, 0, true, (byte)flags, (byte)sign);

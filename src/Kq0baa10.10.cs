@@ -142,7 +142,6 @@ public sealed partial class Kq0baa10 : Program
     }
     [COBOLDebugFieldReference("@_Procedure{;0}")]private int hd()
     {
-        byte[] data = s;
         int state;
         // A nonzero state flag is stored in __SSS and yields 0; a zero flag clears __SSS and
         // yields -1.
@@ -156,7 +155,6 @@ public sealed partial class Kq0baa10 : Program
     }
     [COBOLDebugFieldReference("@_Procedure{;0}")]private int he()
     {
-        byte[] data = s;
         return hf();
     }
     #endregion P_cpdescribe

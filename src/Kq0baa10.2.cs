@@ -8,8 +8,6 @@ public sealed partial class Kq0baa10 : Program {
 	/// </summary>
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int LogLineExit() {
-		var s = this.s;
-
 		this.__SSS = 0;
 		return -1;
 	}
@@ -155,7 +153,6 @@ public sealed partial class Kq0baa10 : Program {
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int BusinessErrorLogReturn() {
-		var s = this.s;
 		int p;
 		// A nonzero return target means this paragraph was reached by a PERFORM, so control goes
 		// back to that target. A zero target falls through into the SQL error log.
@@ -267,7 +264,6 @@ public sealed partial class Kq0baa10 : Program {
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SqlErrorLogReturn() {
-		var s = this.s;
 		int p;
 		// The same return-or-fall-through check as the business log, keyed on its own target
 		// field.
@@ -280,13 +276,11 @@ public sealed partial class Kq0baa10 : Program {
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SqlErrorLogExit() {
-		var s = this.s;
 		return au();
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int PerformReturnCheck() {
-		var s = this.s;
 		int p;
 		if ((p = this.__VPA03812288) != 0) {
 			this.__SSS = p;
@@ -297,48 +291,41 @@ public sealed partial class Kq0baa10 : Program {
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SectionExit1() {
-		var s = this.s;
 		this.__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SectionExit2() {
-		var s = this.s;
 		this.__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SectionExit3() {
-		var s = this.s;
 		this.__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SectionExit4() {
-		var s = this.s;
 		this.__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int SectionExit5() {
-		var s = this.s;
 		this.__SSS = 0;
 		return -1;
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int FallThroughToNext() {
-		var s = this.s;
 		return bc();
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int FinalPerformReturnCheck() {
-		var s = this.s;
 		int p;
 		if ((p = this.__VPA039A9DC8) != 0) {
 			this.__SSS = p;
@@ -349,7 +336,6 @@ public sealed partial class Kq0baa10 : Program {
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
 	private int FallThroughToFinal() {
-		var s = this.s;
 		return bf();
 	}
 }

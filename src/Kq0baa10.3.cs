@@ -432,7 +432,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         // Edits the 8-digit value into 23029 with zero suppression, the suppressed digits filled
         // with 'Z' (90), after the edit mask is put there just above. The mask has to be moved in
         // again before each total, because the previous edit overwrote it.
-        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 0, 8, 8, 0, area, 23029, 8, true, (byte)90);
+        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 0, 8, 8, 0, area, 23029, 8, true, 90);
         hz(area, 25736, area, 23029, 8u);
         hr(area, 25744, 72u);
         sqlcaData = new Fujitsu.COBOL.COBOLData(area, 23920, 185);
@@ -462,7 +462,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         hr(area, 25655, 79u);
         Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workBuffer, 8, 8, 1, area, 23872, 8, 3);
         ip(area, 23029, 4132714952175278682L);
-        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 8, 8, 8, 0, area, 23029, 8, true, (byte)90);
+        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 8, 8, 8, 0, area, 23029, 8, true, 90);
         hz(area, 25736, area, 23029, 8u);
         hr(area, 25744, 72u);
         sqlcaData = new Fujitsu.COBOL.COBOLData(area, 23920, 185);
@@ -490,7 +490,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         hr(area, 25655, 79u);
         Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workBuffer, 16, 8, 1, area, 23888, 8, 3);
         ip(area, 23029, 4132714952175278682L);
-        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 16, 8, 8, 0, area, 23029, 8, true, (byte)90);
+        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 16, 8, 8, 0, area, 23029, 8, true, 90);
         hz(area, 25736, area, 23029, 8u);
         hr(area, 25744, 72u);
         sqlcaData = new Fujitsu.COBOL.COBOLData(area, 23920, 185);
@@ -533,7 +533,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         hr(area, 25655, 79u);
         Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workBuffer, 24, 8, 1, area, 23896, 8, 3);
         ip(area, 23029, 4132714952175278682L);
-        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 24, 8, 8, 0, area, 23029, 8, true, (byte)90);
+        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 24, 8, 8, 0, area, 23029, 8, true, 90);
         hz(area, 25736, area, 23029, 8u);
         hr(area, 25744, 72u);
         sqlcaData = new Fujitsu.COBOL.COBOLData(area, 23920, 185);
@@ -561,7 +561,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         hr(area, 25655, 79u);
         Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workBuffer, 32, 8, 1, area, 23904, 8, 3);
         ip(area, 23029, 4132714952175278682L);
-        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 32, 8, 8, 0, area, 23029, 8, true, (byte)90);
+        Fujitsu.COBOL.Runtime.OmeLib.mvedzr.MVEDZR(workBuffer, 32, 8, 8, 0, area, 23029, 8, true, 90);
         hz(area, 25736, area, 23029, 8u);
         hr(area, 25744, 72u);
         sqlcaData = new Fujitsu.COBOL.COBOLData(area, 23920, 185);
@@ -581,7 +581,6 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bg() {
-        byte[] area = s;
         int exitState;
         // A nonzero __VPA03C6A120 means bg was reached from a PERFORM of be. In that case it
         // returns 0 with the saved state instead of going on into bh.
@@ -593,7 +592,6 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bh() {
-        byte[] area = s;
         return bi();
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
@@ -631,7 +629,6 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bk() {
-        byte[] area = s;
         return bl();
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
@@ -667,12 +664,10 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bn() {
-        byte[] area = s;
         return bo();
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bp() {
-        byte[] area = s;
         int exitState;
         // The return value of 0 means "stop: return to the caller that set the flag". -1 means go
         // on to the next paragraph. Every paragraph in this file follows that rule.
@@ -684,13 +679,11 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bq() {
-        byte[] area = s;
         __SSS = 0;
         return -1;
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int br() {
-        byte[] area = s;
         int exitState;
         if ((exitState = __VPA03C034D4) != 0) {
             __SSS = exitState;
@@ -701,12 +694,10 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bs() {
-        byte[] area = s;
         return bt();
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bu() {
-        byte[] area = s;
         int exitState;
         if ((exitState = __VPA03937538) != 0) {
             __SSS = exitState;
@@ -716,7 +707,6 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bv() {
-        byte[] area = s;
         return bw();
     }
 }

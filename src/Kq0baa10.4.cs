@@ -47,7 +47,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int bx() {
-        byte[] data = this.s;
         int ebtemp_171;
         // This is the shared status check. A nonzero slot value is handed to __SSS and the method
         // returns 0, which stops the fall-through. When the slot is zero, control moves on to the
@@ -61,7 +60,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int bz() {
-        byte[] data = this.s;
         return this.ca();
     }
 
@@ -91,7 +89,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cb() {
-        byte[] data = this.s;
         int ebtemp_174;
         if ((ebtemp_174 = this.__VPA0396996C) != 0) {
             this.__SSS = ebtemp_174;
@@ -102,7 +99,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cd() {
-        byte[] data = this.s;
         int ebtemp_175;
         if ((ebtemp_175 = this.__VPA03C82F94) != 0) {
             this.__SSS = ebtemp_175;
@@ -113,13 +109,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ce() {
-        byte[] data = this.s;
         return this.cf();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cg() {
-        byte[] data = this.s;
         int ebtemp_176;
         if ((ebtemp_176 = this.__VPA03969A9C) != 0) {
             this.__SSS = ebtemp_176;
@@ -130,7 +124,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ch() {
-        byte[] data = this.s;
         return this.ci();
     }
 
@@ -160,7 +153,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cj() {
-        byte[] data = this.s;
         int ebtemp_179;
         if ((ebtemp_179 = this.__VPA03664CF4) != 0) {
             this.__SSS = ebtemp_179;
@@ -171,7 +163,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ck() {
-        byte[] data = this.s;
         return this.cl();
     }
 
@@ -199,7 +190,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cm() {
-        byte[] data = this.s;
         int ebtemp_182;
         if ((ebtemp_182 = this.__VPA036650F0) != 0) {
             this.__SSS = ebtemp_182;
@@ -210,7 +200,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int co() {
-        byte[] data = this.s;
         int ebtemp_183;
         if ((ebtemp_183 = this.__VPA03CA4008) != 0) {
             this.__SSS = ebtemp_183;
@@ -221,13 +210,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cp() {
-        byte[] data = this.s;
         return this.cq();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cr() {
-        byte[] data = this.s;
         int ebtemp_184;
         if ((ebtemp_184 = this.__VPA03664FC0) != 0) {
             this.__SSS = ebtemp_184;
@@ -238,13 +225,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cs() {
-        byte[] data = this.s;
         return this.ct();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cu() {
-        byte[] data = this.s;
         int ebtemp_185;
         if ((ebtemp_185 = this.__VPA036647A4) != 0) {
             this.__SSS = ebtemp_185;
@@ -255,7 +240,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cv() {
-        byte[] data = this.s;
         return this.cw();
     }
 
@@ -347,7 +331,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cx() {
-        byte[] data = this.s;
         int ebtemp_191;
         if ((ebtemp_191 = this.__VPA03665374) != 0) {
             this.__SSS = ebtemp_191;
@@ -358,7 +341,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cy() {
-        byte[] data = this.s;
         return this.cz();
     }
 
@@ -386,7 +368,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int da() {
-        byte[] data = this.s;
         int ebtemp_194;
         if ((ebtemp_194 = this.__VPA036653D8) != 0) {
             this.__SSS = ebtemp_194;
@@ -397,7 +378,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dc() {
-        byte[] data = this.s;
         int ebtemp_195;
         if ((ebtemp_195 = this.__VPA03CA5A80) != 0) {
             this.__SSS = ebtemp_195;
@@ -408,13 +388,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dd() {
-        byte[] data = this.s;
         return this.de();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int df() {
-        byte[] data = this.s;
         int ebtemp_196;
         if ((ebtemp_196 = this.__VPA03647268) != 0) {
             this.__SSS = ebtemp_196;
@@ -425,7 +403,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dg() {
-        byte[] data = this.s;
         return this.dh();
     }
 
@@ -465,7 +442,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int di() {
-        byte[] data = this.s;
         int ebtemp_201;
         if ((ebtemp_201 = this.__VPA03665F84) != 0) {
             this.__SSS = ebtemp_201;
@@ -476,7 +452,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dj() {
-        byte[] data = this.s;
         return this.dk();
     }
 
@@ -504,7 +479,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dl() {
-        byte[] data = this.s;
         int ebtemp_204;
         if ((ebtemp_204 = this.__VPA03C02380) != 0) {
             this.__SSS = ebtemp_204;
@@ -515,7 +489,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dn() {
-        byte[] data = this.s;
         int ebtemp_205;
         if ((ebtemp_205 = this.__VPA03CB8EB8) != 0) {
             this.__SSS = ebtemp_205;
@@ -526,13 +499,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dp() {
-        byte[] data = this.s;
         return this.dq();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dr() {
-        byte[] data = this.s;
         int ebtemp_206;
         if ((ebtemp_206 = this.__VPA036472CC) != 0) {
             this.__SSS = ebtemp_206;
@@ -543,7 +514,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ds() {
-        byte[] data = this.s;
         return this.dt();
     }
 
@@ -583,7 +553,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int du() {
-        byte[] data = this.s;
         int ebtemp_211;
         if ((ebtemp_211 = this.__VPA036657F8) != 0) {
             this.__SSS = ebtemp_211;
@@ -594,7 +563,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dv() {
-        byte[] data = this.s;
         return this.dw();
     }
 
@@ -622,7 +590,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dx() {
-        byte[] data = this.s;
         int ebtemp_214;
         if ((ebtemp_214 = this.__VPA03665904) != 0) {
             this.__SSS = ebtemp_214;
@@ -633,7 +600,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dz() {
-        byte[] data = this.s;
         int ebtemp_215;
         if ((ebtemp_215 = this.__VPA03CB9F7C) != 0) {
             this.__SSS = ebtemp_215;
@@ -644,13 +610,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ea() {
-        byte[] data = this.s;
         return this.eb();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ec() {
-        byte[] data = this.s;
         int ebtemp_216;
         if ((ebtemp_216 = this.__VPA036658A0) != 0) {
             this.__SSS = ebtemp_216;
@@ -661,7 +625,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ed() {
-        byte[] data = this.s;
         return this.ee();
     }
 
@@ -698,7 +661,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ef() {
-        byte[] data = this.s;
         int ebtemp_221;
         if ((ebtemp_221 = this.__VPA03665D68) != 0) {
             this.__SSS = ebtemp_221;
@@ -709,7 +671,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int eg() {
-        byte[] data = this.s;
         return this.eh();
     }
 
@@ -737,7 +698,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ei() {
-        byte[] data = this.s;
         int ebtemp_224;
         if ((ebtemp_224 = this.__VPA03665E54) != 0) {
             this.__SSS = ebtemp_224;
@@ -748,7 +708,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ek() {
-        byte[] data = this.s;
         int ebtemp_225;
         if ((ebtemp_225 = this.__VPA03CCD024) != 0) {
             this.__SSS = ebtemp_225;
@@ -759,13 +718,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int el() {
-        byte[] data = this.s;
         return this.em();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int en() {
-        byte[] data = this.s;
         int ebtemp_226;
         if ((ebtemp_226 = this.__VPA03647330) != 0) {
             this.__SSS = ebtemp_226;
@@ -776,13 +733,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int eo() {
-        byte[] data = this.s;
         return this.ep();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int eq() {
-        byte[] data = this.s;
         int ebtemp_227;
         if ((ebtemp_227 = this.__VPA03664918) != 0) {
             this.__SSS = ebtemp_227;
@@ -793,13 +748,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int er() {
-        byte[] data = this.s;
         return this.es();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int et() {
-        byte[] data = this.s;
         int ebtemp_228;
         if ((ebtemp_228 = this.__VPA03C02428) != 0) {
             this.__SSS = ebtemp_228;
@@ -810,7 +763,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int eu() {
-        byte[] data = this.s;
         {
             // This step ends the chain. __SSS is cleared, and -1 is returned in place of 0, so the
             // caller can tell a normal end from a status stop.
@@ -821,7 +773,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ev() {
-        byte[] data = this.s;
         {
             this.__SSS = 0;
             return -1;
@@ -830,13 +781,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ew() {
-        byte[] data = this.s;
         return this.ex();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ey() {
-        byte[] data = this.s;
         int ebtemp_229;
         if ((ebtemp_229 = this.__VPA03C56880) != 0) {
             this.__SSS = ebtemp_229;
@@ -847,7 +796,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ez() {
-        byte[] data = this.s;
         return this.fa();
     }
 
@@ -882,7 +830,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fb() {
-        byte[] data = this.s;
         int ebtemp_234;
         // fb ends the chain. A nonzero slot gives 0 with that status in __SSS; otherwise __SSS is
         // cleared and -1 is returned.
@@ -898,13 +845,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fc() {
-        byte[] data = this.s;
         return this.fd();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fe() {
-        byte[] data = this.s;
         int ebtemp_235;
         if ((ebtemp_235 = this.__VPA03CF6AC4) != 0) {
             this.__SSS = ebtemp_235;
@@ -915,13 +860,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ff() {
-        byte[] data = this.s;
         return this.fg();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fh() {
-        byte[] data = this.s;
         int ebtemp_236;
         if ((ebtemp_236 = this.__VPA03C56C38) != 0) {
             this.__SSS = ebtemp_236;
@@ -932,7 +875,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fi() {
-        byte[] data = this.s;
         return this.fj();
     }
 
@@ -972,7 +914,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fk() {
-        byte[] data = this.s;
         int ebtemp_241;
         // fk is the same kind of final check as fb, but it reads slot __VPA03C56E7C.
         if ((ebtemp_241 = this.__VPA03C56E7C) != 0) {
@@ -987,13 +928,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fl() {
-        byte[] data = this.s;
         return this.fm();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fn() {
-        byte[] data = this.s;
         int ebtemp_242;
         if ((ebtemp_242 = this.__VPA03CF7B88) != 0) {
             this.__SSS = ebtemp_242;
@@ -1004,13 +943,11 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fo() {
-        byte[] data = this.s;
         return this.fp();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fq() {
-        byte[] data = this.s;
         int ebtemp_243;
         if ((ebtemp_243 = this.__VPA03C56F68) != 0) {
             this.__SSS = ebtemp_243;
@@ -1021,7 +958,6 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fr() {
-        byte[] data = this.s;
         return this.fs();
     }
 }

@@ -403,7 +403,6 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gd()
 			{
-				byte[] __Z1 = s;
 				#region Perform分岐
 				return this.ge();
 				#endregion
@@ -513,7 +512,6 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gg()
 			{
-				byte[] __Z1 = s;
 				#region Perform分岐
 				return this.gh();
 				#endregion
@@ -586,7 +584,6 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gj()
 			{
-				byte[] __Z1 = s;
 				#region Perform分岐
 				return this.gk();
 				#endregion
@@ -669,7 +666,6 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gm()
 			{
-				byte[] __Z1 = s;
 				#region Perform分岐
 				return this.gn();
 				#endregion

@@ -113,7 +113,6 @@ public sealed partial class Kq0baa10 : Program
         // FallThroughToNext, bk, br, bs, ev, gj, gs, hl. bj, which closes the control file, comes
         // after the last line.
         int saved;
-        saved = __VPA03C6A120;
         OpenControlFile();
         while (ReadControlFile() == 0)
         {

@@ -206,12 +206,11 @@ public sealed partial class Kq0baa10 : Program
   [COBOLDebugFieldReference("@_Procedure{;0}")]
   private int hm()
   {
-    byte[] w_ = s;
     // A nonzero __VPA03CE28AC is stored in __SSS and stops the chain here with 0; otherwise
     // control passes on through hn to ho.
     if (__VPA03CE28AC != 0)
     {
-      int num = (__SSS = __VPA03CE28AC);
+      __SSS = __VPA03CE28AC;
       return 0;
     }
     return hn();
@@ -220,7 +219,6 @@ public sealed partial class Kq0baa10 : Program
   [COBOLDebugFieldReference("@_Procedure{;0}")]
   private int hn()
   {
-    byte[] w_ = s;
     return ho();
   }
 }

@@ -7,7 +7,6 @@ using Fujitsu.COBOL;
         private int ys() {
             // Every step works on the shared record buffer uq by fixed byte offset, so all offsets
             // in this class are positions within that one layout.
-            System.Byte[] data = this.uq;
             int cached;
             // A nonzero value in __VPA0360DE6C short-circuits the chain: it is stored in __SSS and
             // 0 is returned without running yt or anything after it.
@@ -20,7 +19,6 @@ using Fujitsu.COBOL;
         
         [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
         private int yt() {
-            System.Byte[] data = this.uq;
             return this.yu();
         }
         
@@ -328,7 +326,6 @@ using Fujitsu.COBOL;
         
         [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
         private int yv() {
-            System.Byte[] data = this.uq;
             int cached;
             // This works the same way as the guard in ys but reads __VPA037E66D8: a nonzero value
             // is put in __SSS and 0 is returned, skipping yw and yx.
@@ -341,7 +338,6 @@ using Fujitsu.COBOL;
         
         [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
         private int yw() {
-            System.Byte[] data = this.uq;
             return this.yx();
         }
     }

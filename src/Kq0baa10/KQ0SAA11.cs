@@ -4,7 +4,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbb() {
-              var areaP = ays;
             int __PNTEXIT;
             // A non-zero exit slot means that a perform range ends here. In that case the slot
             // value is stored in __SSS and 0 is returned instead of going on to the next
@@ -18,7 +17,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
 
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbc() {
-              var areaP = ays;
             return this.bbd();
         }
         
@@ -49,7 +47,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbe() {
-              var areaP = ays;
             int __PNTEXIT;
             if ((__PNTEXIT = this.__VPA02E6C1E8) != (0)) {
                 this.__SSS = __PNTEXIT;
@@ -60,7 +57,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
 
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbg() {
-              var areaP = ays;
             int __PNTEXIT;
             // Returning -1 with __SSS cleared marks the normal end of this section when no perform
             // exit is pending.
@@ -74,7 +70,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
 
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbh() {
-              var areaP = ays;
             return this.bbi();
         }
 
@@ -151,7 +146,7 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
                 cnvMF88TH(__WRK, 24, 4, 1, areaP, 5756, 4, 3);
                 __RESULT = 0;
                 __RESULT |= MvsmZoneToZone(areaP, 6102, 6, __WRK, 24, 4, 1, 0, 2);
-                MvsmNotNumber(areaP, 6102, 6, 3, 2, (byte)46, 1);
+                MvsmNotNumber(areaP, 6102, 6, 3, 2, 46, 1);
                 __RESULT |= MvsmZoneToZone(areaP, 6102, 6, __WRK, 24, 4, 4, 2, 2);
                 __SGN = MvsmSignForZone(areaP, 6102, 6, 5, 2, 5, 1);
                 MvsmSetSign(areaP, 6102, 6, __WRK, 24, 4, 5, 2, 0, true, ((byte)(__RESULT)), ((byte)(__SGN)));
@@ -256,7 +251,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
 
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbj() {
-              var areaP = ays;
             int __PNTEXIT;
             if ((__PNTEXIT = this.__VPA02DD2E50) != (0)) {
                 this.__SSS = __PNTEXIT;
@@ -267,7 +261,6 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
 
         [global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$101B544{;0}")]
         private int bbk() {
-              var areaP = ays;
             return this.bbl();
         }
     }

@@ -104,7 +104,7 @@
                 // with MvsmNotNumber between them, and that call places byte 46 inside the target.
                 // The second move must therefore come after MvsmNotNumber.
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14396, 9, work, 1, 7, 1, 0, 5) | flags;
-                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14396, 9, 6, 5, (byte)46, 1);
+                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14396, 9, 6, 5, 46, 1);
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14396, 9, work, 1, 7, 7, 5, 2) | flags;
                 int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 14396, 9, 5, 2, 8, 1);
                 Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 14396, 9, work, 1, 7, 5, 2, 0, true, (byte)flags, (byte)sign);
@@ -114,7 +114,7 @@
                 Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 9, 7, 1, data, 14176, 7, 3);
                 int flags = 0;
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14405, 9, work, 9, 7, 1, 0, 5) | flags;
-                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14405, 9, 6, 5, (byte)46, 1);
+                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14405, 9, 6, 5, 46, 1);
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14405, 9, work, 9, 7, 7, 5, 2) | flags;
                 int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 14405, 9, 5, 2, 8, 1);
                 Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 14405, 9, work, 9, 7, 5, 2, 0, true, (byte)flags, (byte)sign);
@@ -134,7 +134,7 @@
                 // The 11-byte target takes the 9-byte source with byte 46 between the first 7
                 // digits and the last 2.
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14424, 11, work, 39, 9, 1, 0, 7) | flags;
-                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14424, 11, 8, 7, (byte)46, 1);
+                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14424, 11, 8, 7, 46, 1);
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14424, 11, work, 39, 9, 9, 7, 2) | flags;
                 int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 14424, 11, 5, 2, 10, 1);
                 Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 14424, 11, work, 39, 9, 5, 2, 0, true, (byte)flags, (byte)sign);
@@ -145,7 +145,7 @@
                 Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 7, 9, 1, data, 14211, 9, 3);
                 int flags = 0;
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14445, 11, work, 7, 9, 1, 0, 7) | flags;
-                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14445, 11, 8, 7, (byte)46, 1);
+                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14445, 11, 8, 7, 46, 1);
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14445, 11, work, 7, 9, 9, 7, 2) | flags;
                 int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 14445, 11, 5, 2, 10, 1);
                 Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 14445, 11, work, 7, 9, 5, 2, 0, true, (byte)flags, (byte)sign);
@@ -156,7 +156,7 @@
                 int flags = 0;
                 // The 7-byte target takes the 5-byte source as 3 digits, byte 46, then 2 digits.
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14456, 7, work, 19, 5, 1, 0, 3) | flags;
-                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14456, 7, 4, 3, (byte)46, 1);
+                Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmNotNumber(data, 14456, 7, 4, 3, 46, 1);
                 flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(data, 14456, 7, work, 19, 5, 5, 3, 2) | flags;
                 int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(data, 14456, 7, 5, 2, 6, 1);
                 Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(data, 14456, 7, work, 19, 5, 5, 2, 0, true, (byte)flags, (byte)sign);

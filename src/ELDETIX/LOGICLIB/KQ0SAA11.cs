@@ -163,7 +163,6 @@
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
         private int bbm() {
-            byte[] area = this.ays;
             // A nonzero status stops the chain here. It is kept in __SSS and 0 is returned, so bbn
             // and the steps after it never run for this record.
             if ((this.__VPA02DD3690 != 0)) {
@@ -177,7 +176,6 @@
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
         private int bbn() {
-            byte[] area = this.ays;
             return this.bbo();
         }
         
@@ -306,7 +304,6 @@
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
         private int bbp() {
-            byte[] area = this.ays;
             // This check guards the later steps in the same way. The status is copied to __SSS and
             // the chain ends by returning 0.
             if ((this.__VPA02DD36F4 != 0)) {
@@ -320,7 +317,6 @@
         
         [global::Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
         private int bbq() {
-            byte[] area = this.ays;
             return this.bbr();
         }
         

@@ -288,7 +288,6 @@ public sealed partial class Kq0baa10 : Program
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ha()
     {
-        byte[] data = s;
         int pending;
         // A nonzero pending code is stored in __SSS, and the method returns 0 without calling hb,
         // so no later processing runs. A zero code falls through to hb.
@@ -303,7 +302,6 @@ public sealed partial class Kq0baa10 : Program
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int hb()
     {
-        byte[] data = s;
         return hc();
     }
 }
