@@ -38,9 +38,9 @@ public sealed partial class Kq0baa10 : Program {
 			hz(s, 5120, __LiteralArea, 1685, 27u);
 			hr(s, 5147, 53u);
 			hz(s, 23472, s, 5120, 27u);
-			hw(s, 23499, 32);
+			hw(s, 23499, Space);
 			hz(s, 23500, s, 4736, 10u);
-			hw(s, 23510, 32);
+			hw(s, 23510, Space);
 			hz(s, 23511, s, 14584, 2u);
 			hw(s, 23513, 58);
 			hz(s, 23514, s, 14586, 2u);
@@ -56,9 +56,9 @@ public sealed partial class Kq0baa10 : Program {
 			hz(s, 5120, __LiteralArea, 1655, 27u);
 			hr(s, 5147, 53u);
 			hz(s, 23472, s, 5120, 27u);
-			hw(s, 23499, 32);
+			hw(s, 23499, Space);
 			hz(s, 23500, s, 4736, 10u);
-			hw(s, 23510, 32);
+			hw(s, 23510, Space);
 			hz(s, 23511, s, 14584, 2u);
 			hw(s, 23513, 58);
 			hz(s, 23514, s, 14586, 2u);
@@ -76,9 +76,9 @@ public sealed partial class Kq0baa10 : Program {
 			hz(s, 5120, __LiteralArea, 1627, 26u);
 			hr(s, 5146, 54u);
 			hz(s, 23472, s, 5120, 26u);
-			hw(s, 23498, 32);
+			hw(s, 23498, Space);
 			hz(s, 23499, s, 4736, 10u);
-			hw(s, 23509, 32);
+			hw(s, 23509, Space);
 			hz(s, 23510, s, 14584, 2u);
 			hw(s, 23512, 58);
 			hz(s, 23513, s, 14586, 2u);
@@ -176,9 +176,9 @@ public sealed partial class Kq0baa10 : Program {
 		this.__VPA038135EC = prev012;
 		if (OmeLib.cbcxi.CBCCcobimm2(s, 23938, 8, 6073469462961455104ul, 5, 2305843009213693952ul, 1) == 0) {
 			hz(s, 23472, __LiteralArea, 740, 26u);
-			hw(s, 23498, 32);
+			hw(s, 23498, Space);
 			hz(s, 23499, s, 4736, 10u);
-			hw(s, 23509, 32);
+			hw(s, 23509, Space);
 			hz(s, 23510, s, 14584, 2u);
 			hw(s, 23512, 58);
 			hz(s, 23513, s, 14586, 2u);
@@ -188,9 +188,9 @@ public sealed partial class Kq0baa10 : Program {
 
 		if (OmeLib.cbcxi.CBCCcobimm2(s, 23938, 8, 5787764664381210624ul, 5, 2305843009213693952ul, 1) == 0) {
 			hz(s, 23472, __LiteralArea, 707, 31u);
-			hw(s, 23503, 32);
+			hw(s, 23503, Space);
 			hz(s, 23504, s, 4736, 10u);
-			hw(s, 23514, 32);
+			hw(s, 23514, Space);
 			hz(s, 23515, s, 14584, 2u);
 			hw(s, 23517, 58);
 			hz(s, 23518, s, 14586, 2u);
@@ -200,9 +200,9 @@ public sealed partial class Kq0baa10 : Program {
 
 		if (OmeLib.cbcxi.CBCCcobimm2(s, 23938, 8, 5566822230890905600ul, 5, 2305843009213693952ul, 1) == 0) {
 			hz(s, 23472, __LiteralArea, 680, 25u);
-			hw(s, 23497, 32);
+			hw(s, 23497, Space);
 			hz(s, 23498, s, 4736, 10u);
-			hw(s, 23508, 32);
+			hw(s, 23508, Space);
 			hz(s, 23509, s, 14584, 2u);
 			hw(s, 23511, 58);
 			hz(s, 23512, s, 14586, 2u);

@@ -232,7 +232,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
             // A blank (space, 32) at 224848 after the lookup routine means it returned data, and
             // the looked-up text goes into the message. Any other value blanks the message field
             // instead.
-            if (area[224848] == 32) {
+            if (area[224848] == Space) {
                 hz(area, 23070, area, 226985, 30u);
                 hr(area, 23100, 28u);
             }
@@ -278,7 +278,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
             __VPA03C56B4C = -1;
             ez();
             __VPA03C56B4C = saved7;
-            if (area[224848] == 32) {
+            if (area[224848] == Space) {
                 hz(area, 23143, area, 233816, 57u);
             }
             else {
@@ -357,7 +357,7 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
             __VPA03C56E7C = -1;
             fi();
             __VPA03C56E7C = saved10;
-            if (area[224848] == 32) {
+            if (area[224848] == Space) {
                 hz(area, 23212, area, 234952, 30u);
                 hr(area, 23242, 30u);
             }
