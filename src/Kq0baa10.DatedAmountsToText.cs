@@ -3,7 +3,6 @@ using Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class Kq0baa10 : Program
 {
-    #region P_cpdescribe
     [COBOLDebugFieldReference("@_Procedure{;0}")]private int hc()
     {
         byte[] data = s;
@@ -133,12 +132,11 @@ public sealed partial class Kq0baa10 : Program
         // occupies digits + 1 bytes in the output record.
         int targetLength = digits + 1;
         cnv88.cnvMF88TH(work, workOffset, digits, 1, data, source, digits, 3);
-        int overflow = 0;
-        // Any overflow flag from the zoned move is carried into MvsmSetSign so the sign is applied
-        // with knowledge of a truncated value.
-        overflow = MVEDSM.MvsmZoneToZone(data, target, targetLength, work, workOffset, digits, 1, 0, digits) | overflow;
+        int flags = 0;
+        // Non-zero when any digit moved; passed on to MvsmSetSign.
+        flags = MVEDSM.MvsmZoneToZone(data, target, targetLength, work, workOffset, digits, 1, 0, digits) | flags;
         int sign = MVEDSM.MvsmSignForZone(data, target, targetLength, 5, 2, digits, 1);
-        MVEDSM.MvsmSetSign(data, target, targetLength, work, workOffset, digits, 5, 2, 0, true, (byte)overflow, (byte)sign);
+        MVEDSM.MvsmSetSign(data, target, targetLength, work, workOffset, digits, 5, 2, 0, true, (byte)flags, (byte)sign);
     }
     [COBOLDebugFieldReference("@_Procedure{;0}")]private int hd()
     {
@@ -157,5 +155,4 @@ public sealed partial class Kq0baa10 : Program
     {
         return hf();
     }
-    #endregion P_cpdescribe
 }

@@ -2,7 +2,6 @@
 #pragma warning disable RS1035 // The symbol 'XXX' is banned in this analyzer: do not use APIs that depend on the machine's current culture
 public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 {
-			#region Implementation of @_Procedure
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gb()
 			{
@@ -384,31 +383,24 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 				// step.
 				return gc();
 			}
-			#region Implementation of _PROCEDURE
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gc()
 			{
    				// A nonzero value in the flag is copied into __SSS and stops the chain with 0.
    				// Otherwise the chain goes on into gd.
-   				int _K_;
-				if (0 != (_K_ = this.__VPA03CF69FC))
+   				int status;
+				if (0 != (status = this.__VPA03CF69FC))
 				{
-					this.__SSS = _K_;
+					this.__SSS = status;
 					return 0;
 				}
 				return this.gd();
 			}
-			#endregion _PROCEDURE
-			#region Implementation of _Section
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gd()
 			{
-				#region Perform分岐
 				return this.ge();
-				#endregion
 			}
-			#endregion _Section
-			#region Implementation of _PARAGRAPH
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int ge()
 			{
@@ -490,34 +482,26 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 				// The chain goes on to the next section check.
 				return gf();
 			}
-			#endregion _PARAGRAPH
-			#region Implementation of _Section
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gf()
 			{
 				{
-   				int _K_;
+   				int status;
 				// A nonzero flag stores its value in __SSS and stops with 0. Otherwise the chain
 				// goes on into gg.
-				if (0 != (_K_ = this.__VPA03685F64))
+				if (0 != (status = this.__VPA03685F64))
 				{
-					this.__SSS = _K_;
+					this.__SSS = status;
 					return 0;
 				}
 				return this.gg();
 				}
 			}
-			#endregion _Section
-			#region Implementation of _PARAGRAPH
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gg()
 			{
-				#region Perform分岐
 				return this.gh();
-				#endregion
 			}
-			#endregion _PARAGRAPH
-			#region Implementation of _PARAGRAPH
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gh()
 			{
@@ -562,16 +546,14 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 				}
 				return gi();
 			}
-			#endregion _PARAGRAPH
-			#region Implementation of _PROCEDURE
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gi()
 			{
-   				int _K_;
+   				int status;
 				// A nonzero flag is passed on in __SSS and returns 0.
-				if (0 != (_K_ = this.__VPA03CE392C))
+				if (0 != (status = this.__VPA03CE392C))
 				{
-					this.__SSS = _K_;
+					this.__SSS = status;
 					return 0;
 				}
 				// When no flag is set, __SSS is cleared and -1 is returned, which ends this chain
@@ -579,17 +561,11 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 				this.__SSS = 0;
 				return -1;
 			}
-			#endregion _PROCEDURE
-			#region Implementation of _Section
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gj()
 			{
-				#region Perform分岐
 				return this.gk();
-				#endregion
 			}
-			#endregion _Section
-			#region Implementation of _PARAGRAPH
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gk()
 			{
@@ -645,31 +621,23 @@ public sealed partial class Kq0baa10 : global::Fujitsu.COBOL.Program
 				}
 				return gl();
 			}
-			#endregion _PARAGRAPH
-			#region Implementation of _PROCEDURE
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gl()
 			{
-   				int _K_;
+   				int status;
 				// A nonzero flag stores its value in __SSS and returns 0.
-				if (0 != (_K_ = this.__VPA03CA5088))
+				if (0 != (status = this.__VPA03CA5088))
 				{
-					this.__SSS = _K_;
+					this.__SSS = status;
 					return 0;
 				}
 				// With no flag set, __SSS is cleared and -1 is returned.
 				this.__SSS = 0;
 				return -1;
 			}
-			#endregion _PROCEDURE
-			#region Implementation of _Section
 			[Fujitsu.COBOL.COBOLDebugFieldReference(@"@_Procedure{;0}")]
 			private int gm()
 			{
-				#region Perform分岐
 				return this.gn();
-				#endregion
 			}
-			#endregion _Section
-			#endregion _Procedure
 }

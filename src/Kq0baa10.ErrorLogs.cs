@@ -18,13 +18,13 @@ public sealed partial class Kq0baa10 : Program {
 		// Fills the 80-byte output line with '-' (45) so the first line written is a separator
 		// rule.
 		ij(s, 23472, 45, 80u);
-		int prev008;
-		prev008 = this.__VPA038135EC;
+		int saved;
+		saved = this.__VPA038135EC;
 		// The field is forced to -1 around each bn() call and then put back, so the write runs as
 		// a nested step and the caller's value survives it.
 		this.__VPA038135EC = -1;
 		bn();
-		this.__VPA038135EC = prev008;
+		this.__VPA038135EC = saved;
 		// The three tests compare the same 8-byte field against different constants. Each hit
 		// replaces the line with its own 27- or 26-byte message, then a space, a 10-byte key, a
 		// space and three 2-byte parts joined by ':' (58).
@@ -86,17 +86,17 @@ public sealed partial class Kq0baa10 : Program {
 			hz(s, 23516, s, 14588, 2u);
 		}
 
-		int prev009;
-		prev009 = this.__VPA038135EC;
+		int saved2;
+		saved2 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
 		// bn() is called twice in a row, which writes the same buffer twice.
-		int cnt00 = 2;
-		while (cnt00 > 0) {
-			cnt00--;
+		int printsLeft = 2;
+		while (printsLeft > 0) {
+			printsLeft--;
 			bn();
 		}
 
-		this.__VPA038135EC = prev009;
+		this.__VPA038135EC = saved2;
 		hr(s, 5040, 80u);
 		hr(s, 5120, 80u);
 		hz(s, 5040, __LiteralArea, 1596, 28u);
@@ -132,22 +132,22 @@ public sealed partial class Kq0baa10 : Program {
 		hz(s, 22645, s, 23436, 2u);
 		// The header is written first, then the line held at 22816, which is written twice.
 		hz(s, 23472, s, 22576, 80u);
-		int prev010;
-		prev010 = this.__VPA038135EC;
+		int saved3;
+		saved3 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
 		bn();
-		this.__VPA038135EC = prev010;
+		this.__VPA038135EC = saved3;
 		hz(s, 23472, s, 22816, 80u);
-		int prev011;
-		prev011 = this.__VPA038135EC;
+		int saved4;
+		saved4 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
-		int cnt01 = 2;
-		while (cnt01 > 0) {
-			cnt01--;
+		int printsLeft2 = 2;
+		while (printsLeft2 > 0) {
+			printsLeft2--;
 			bn();
 		}
 
-		this.__VPA038135EC = prev011;
+		this.__VPA038135EC = saved4;
 		return BusinessErrorLogReturn();
 	}
 
@@ -169,11 +169,11 @@ public sealed partial class Kq0baa10 : Program {
 		// This has the same layout as the business log, but the literals are written straight to
 		// the output line. Their lengths (26, 31, 25) decide where each key field starts.
 		ij(s, 23472, 45, 80u);
-		int prev012;
-		prev012 = this.__VPA038135EC;
+		int saved;
+		saved = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
 		bn();
-		this.__VPA038135EC = prev012;
+		this.__VPA038135EC = saved;
 		if (OmeLib.cbcxi.CBCCcobimm2(s, 23938, 8, 6073469462961455104ul, 5, 2305843009213693952ul, 1) == 0) {
 			hz(s, 23472, __LiteralArea, 740, 26u);
 			hw(s, 23498, Space);
@@ -210,16 +210,16 @@ public sealed partial class Kq0baa10 : Program {
 			hz(s, 23515, s, 14588, 2u);
 		}
 
-		int prev013;
-		prev013 = this.__VPA038135EC;
+		int saved2;
+		saved2 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
-		int cnt02 = 2;
-		while (cnt02 > 0) {
-			cnt02--;
+		int printsLeft = 2;
+		while (printsLeft > 0) {
+			printsLeft--;
 			bn();
 		}
 
-		this.__VPA038135EC = prev013;
+		this.__VPA038135EC = saved2;
 		hr(s, 5040, 80u);
 		hr(s, 5120, 80u);
 		hz(s, 22576, __LiteralArea, 1570, 25u);
@@ -243,22 +243,22 @@ public sealed partial class Kq0baa10 : Program {
 		hw(s, 22644, 58);
 		hz(s, 22645, s, 23436, 2u);
 		hz(s, 23472, s, 22576, 80u);
-		int prev014;
-		prev014 = this.__VPA038135EC;
+		int saved3;
+		saved3 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
 		bn();
-		this.__VPA038135EC = prev014;
+		this.__VPA038135EC = saved3;
 		hz(s, 23472, s, 22816, 80u);
-		int prev015;
-		prev015 = this.__VPA038135EC;
+		int saved4;
+		saved4 = this.__VPA038135EC;
 		this.__VPA038135EC = -1;
-		int cnt03 = 2;
-		while (cnt03 > 0) {
-			cnt03--;
+		int printsLeft2 = 2;
+		while (printsLeft2 > 0) {
+			printsLeft2--;
 			bn();
 		}
 
-		this.__VPA038135EC = prev015;
+		this.__VPA038135EC = saved4;
 		return SqlErrorLogReturn();
 	}
 
@@ -331,11 +331,11 @@ public sealed partial class Kq0baa10 : Program {
 			this.__SSS = p;
 			return 0;
 		}
-		return FallThroughToFinal();
+		return WriteReport();
 	}
 
 	[COBOLDebugFieldReference("@_Procedure{;0}")]
-	private int FallThroughToFinal() {
+	private int WriteReport() {
 		return bf();
 	}
 }

@@ -147,10 +147,10 @@ public sealed partial class Kq0baa10 : Program
     {
         // A nonzero value here is stored in __SSS and ends the chain with 0, so fu and everything
         // after it are skipped.
-        int vpa = this.__VPA03C826F0;
-        if (vpa != 0)
+        int status = this.__VPA03C826F0;
+        if (status != 0)
         {
-            this.__SSS = vpa;
+            this.__SSS = status;
             return 0;
         }
         return this.fu();
@@ -305,10 +305,10 @@ public sealed partial class Kq0baa10 : Program
     {
         // This is the same early exit as in ft, using a different variable: a nonzero value stops
         // the chain before fx and fy run.
-        int vpa = this.__VPA03C82EEC;
-        if (vpa != 0)
+        int status = this.__VPA03C82EEC;
+        if (status != 0)
         {
-            this.__SSS = vpa;
+            this.__SSS = status;
             return 0;
         }
         return this.fx();

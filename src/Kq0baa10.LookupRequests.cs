@@ -25,20 +25,20 @@ public sealed partial class Kq0baa10 : Program {
             // The routine's return slot is set to -1 for the duration of the call and restored
             // straight after, so the caller's value survives a nested perform. The restore is only
             // correct while it stays directly after the call.
-            int ebfuncretin_167 = this.__VPA03C826F0;
+            int saved = this.__VPA03C826F0;
             this.__VPA03C826F0 = -1;
             this.fr();
-            this.__VPA03C826F0 = ebfuncretin_167;
+            this.__VPA03C826F0 = saved;
         }
         // This copies 10 key bytes into the area that starts at 222863. It happens after the first
         // perform and before the trace call, so the trace sees the keys as they stand at that
         // point.
         hz(data, 222863, data, 229048, 10u);
         {
-            int ebfuncretin_169 = this.__VPA03C82F94;
+            int saved = this.__VPA03C82F94;
             this.__VPA03C82F94 = -1;
             this.cc();
-            this.__VPA03C82F94 = ebfuncretin_169;
+            this.__VPA03C82F94 = saved;
         }
         // bw does not return on its own; it falls through the chain to bx and onward. The value
         // that comes back is whatever the end of that chain returns.
@@ -47,12 +47,12 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int bx() {
-        int ebtemp_171;
+        int status;
         // This is the shared status check. A nonzero slot value is handed to __SSS and the method
         // returns 0, which stops the fall-through. When the slot is zero, control moves on to the
         // next step.
-        if ((ebtemp_171 = this.__VPA039698C4) != 0) {
-            this.__SSS = ebtemp_171;
+        if ((status = this.__VPA039698C4) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.bz();
@@ -79,19 +79,19 @@ public sealed partial class Kq0baa10 : Program {
         // byte is 78 and no keys are copied.
         hw(data, 222859, 78);
         {
-            int ebfuncretin_172 = this.__VPA03C82F94;
+            int saved = this.__VPA03C82F94;
             this.__VPA03C82F94 = -1;
             this.cc();
-            this.__VPA03C82F94 = ebfuncretin_172;
+            this.__VPA03C82F94 = saved;
         }
         return this.cb();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cb() {
-        int ebtemp_174;
-        if ((ebtemp_174 = this.__VPA0396996C) != 0) {
-            this.__SSS = ebtemp_174;
+        int status;
+        if ((status = this.__VPA0396996C) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cc();
@@ -99,9 +99,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cd() {
-        int ebtemp_175;
-        if ((ebtemp_175 = this.__VPA03C82F94) != 0) {
-            this.__SSS = ebtemp_175;
+        int status;
+        if ((status = this.__VPA03C82F94) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ce();
@@ -114,9 +114,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cg() {
-        int ebtemp_176;
-        if ((ebtemp_176 = this.__VPA03969A9C) != 0) {
-            this.__SSS = ebtemp_176;
+        int status;
+        if ((status = this.__VPA03969A9C) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ch();
@@ -143,19 +143,19 @@ public sealed partial class Kq0baa10 : Program {
         {
             // ci and cl pair around cn in the same way that bw and ca pair around their steps. The
             // same slot, __VPA03CA4008, is saved and restored in both.
-            int ebfuncretin_177 = this.__VPA03CA4008;
+            int saved = this.__VPA03CA4008;
             this.__VPA03CA4008 = -1;
             this.cn();
-            this.__VPA03CA4008 = ebfuncretin_177;
+            this.__VPA03CA4008 = saved;
         }
         return this.cj();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cj() {
-        int ebtemp_179;
-        if ((ebtemp_179 = this.__VPA03664CF4) != 0) {
-            this.__SSS = ebtemp_179;
+        int status;
+        if ((status = this.__VPA03664CF4) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ck();
@@ -180,19 +180,19 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 78);
         {
-            int ebfuncretin_180 = this.__VPA03CA4008;
+            int saved = this.__VPA03CA4008;
             this.__VPA03CA4008 = -1;
             this.cn();
-            this.__VPA03CA4008 = ebfuncretin_180;
+            this.__VPA03CA4008 = saved;
         }
         return this.cm();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cm() {
-        int ebtemp_182;
-        if ((ebtemp_182 = this.__VPA036650F0) != 0) {
-            this.__SSS = ebtemp_182;
+        int status;
+        if ((status = this.__VPA036650F0) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cn();
@@ -200,9 +200,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int co() {
-        int ebtemp_183;
-        if ((ebtemp_183 = this.__VPA03CA4008) != 0) {
-            this.__SSS = ebtemp_183;
+        int status;
+        if ((status = this.__VPA03CA4008) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cp();
@@ -215,9 +215,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cr() {
-        int ebtemp_184;
-        if ((ebtemp_184 = this.__VPA03664FC0) != 0) {
-            this.__SSS = ebtemp_184;
+        int status;
+        if ((status = this.__VPA03664FC0) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cs();
@@ -230,9 +230,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cu() {
-        int ebtemp_185;
-        if ((ebtemp_185 = this.__VPA036647A4) != 0) {
-            this.__SSS = ebtemp_185;
+        int status;
+        if ((status = this.__VPA036647A4) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cv();
@@ -247,9 +247,9 @@ public sealed partial class Kq0baa10 : Program {
     private int cw() {
         byte[] data = this.s;
         bool done = false;
-        // W is a 48-byte scratch area. The three tests use separate slices starting at 7, 23 and
+        // work is a 48-byte scratch area. The three tests use separate slices starting at 7, 23 and
         // 39, so no test reads the output of an earlier conversion.
-        byte[] W = new byte[48];
+        byte[] work = new byte[48];
         hr(data, 222848, 1u);
         hr(data, 222849, 8u);
         hr(data, 222857, 2u);
@@ -261,17 +261,17 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_187 = this.__VPA03CA5884;
+            int saved = this.__VPA03CA5884;
             this.__VPA03CA5884 = -1;
             this.gv();
-            this.__VPA03CA5884 = ebfuncretin_187;
+            this.__VPA03CA5884 = saved;
         }
         // The first layout applies only when the 20 bytes at 234226 compare equal to a blank
         // (result 0). When it is taken and it() returns 0, three fields are copied: 10 bytes, then
         // 8, then 8.
         if (cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) == 0) {
-            cnv88.cnvMF88TH(W, 7, 9, 1, data, 234246, 9, 3);
-            if (it(W, 15, 64, 7, 8, 15, 64L, 1, 9, 64L) == 0) {
+            cnv88.cnvMF88TH(work, 7, 9, 1, data, 234246, 9, 3);
+            if (it(work, 15, 64, 7, 8, 15, 64L, 1, 9, 64L) == 0) {
                 // Layout one ends at 222881+8 = 222889. Anything later in the area keeps whatever
                 // it held before this call.
                 hz(data, 222863, data, 235032, 10u);
@@ -283,10 +283,10 @@ public sealed partial class Kq0baa10 : Program {
         // Both the second and third tests need the 20-byte field to be non-blank. The first one
         // whose it() condition holds wins, because done blocks the tests after it.
         if (!done && cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) != 0) {
-            cnv88.cnvMF88TH(W, 23, 9, 1, data, 234246, 9, 3);
+            cnv88.cnvMF88TH(work, 23, 9, 1, data, 234246, 9, 3);
             // This test wants it() > 0, while the other two want == 0. Changing it to == 0 would
             // change which layout is chosen.
-            if (it(W, 31, 64, 23, 8, 31, 64L, 1, 9, 64L) > 0) {
+            if (it(work, 31, 64, 23, 8, 31, 64L, 1, 9, 64L) > 0) {
                 hz(data, 222863, data, 235032, 10u);
                 // Layout two offsets: 222863+10 = 222873, +20 = 222893, +10 = 222903, +8 = 222911.
                 // The 20-byte field moves every later field out.
@@ -298,8 +298,8 @@ public sealed partial class Kq0baa10 : Program {
             }
         }
         if (!done && cbcxi.CBCAcobimm(data, 234226, 20, " ", 1, 0) != 0) {
-            cnv88.cnvMF88TH(W, 39, 9, 1, data, 234246, 9, 3);
-            if (it(W, 47, 64, 39, 8, 47, 64L, 1, 9, 64L) == 0) {
+            cnv88.cnvMF88TH(work, 39, 9, 1, data, 234246, 9, 3);
+            if (it(work, 47, 64, 39, 8, 47, 64L, 1, 9, 64L) == 0) {
                 // Layout three drops the 10-byte field taken from 234926. Its 8-byte fields
                 // therefore sit at 222893 and 222901, not at 222903 and 222911.
                 hz(data, 222863, data, 235032, 10u);
@@ -321,19 +321,19 @@ public sealed partial class Kq0baa10 : Program {
         {
             // The trace step runs only after one of the four layouts above has filled the key
             // area.
-            int ebfuncretin_189 = this.__VPA03CA5A80;
+            int saved = this.__VPA03CA5A80;
             this.__VPA03CA5A80 = -1;
             this.db();
-            this.__VPA03CA5A80 = ebfuncretin_189;
+            this.__VPA03CA5A80 = saved;
         }
         return this.cx();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int cx() {
-        int ebtemp_191;
-        if ((ebtemp_191 = this.__VPA03665374) != 0) {
-            this.__SSS = ebtemp_191;
+        int status;
+        if ((status = this.__VPA03665374) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.cy();
@@ -358,19 +358,19 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 78);
         {
-            int ebfuncretin_192 = this.__VPA03CA5A80;
+            int saved = this.__VPA03CA5A80;
             this.__VPA03CA5A80 = -1;
             this.db();
-            this.__VPA03CA5A80 = ebfuncretin_192;
+            this.__VPA03CA5A80 = saved;
         }
         return this.da();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int da() {
-        int ebtemp_194;
-        if ((ebtemp_194 = this.__VPA036653D8) != 0) {
-            this.__SSS = ebtemp_194;
+        int status;
+        if ((status = this.__VPA036653D8) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.db();
@@ -378,9 +378,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dc() {
-        int ebtemp_195;
-        if ((ebtemp_195 = this.__VPA03CA5A80) != 0) {
-            this.__SSS = ebtemp_195;
+        int status;
+        if ((status = this.__VPA03CA5A80) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dd();
@@ -393,9 +393,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int df() {
-        int ebtemp_196;
-        if ((ebtemp_196 = this.__VPA03647268) != 0) {
-            this.__SSS = ebtemp_196;
+        int status;
+        if ((status = this.__VPA03647268) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dg();
@@ -420,10 +420,10 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_197 = this.__VPA03CA5884;
+            int saved = this.__VPA03CA5884;
             this.__VPA03CA5884 = -1;
             this.gv();
-            this.__VPA03CA5884 = ebfuncretin_197;
+            this.__VPA03CA5884 = saved;
         }
         // Here the keys are 12, 10, 8 and 8 bytes long and packed end to end: 222863+12 = 222875,
         // +10 = 222885, +8 = 222893.
@@ -432,19 +432,19 @@ public sealed partial class Kq0baa10 : Program {
         hz(data, 222885, data, 234936, 8u);
         hz(data, 222893, data, 234944, 8u);
         {
-            int ebfuncretin_199 = this.__VPA03CB8EB8;
+            int saved = this.__VPA03CB8EB8;
             this.__VPA03CB8EB8 = -1;
             this.dm();
-            this.__VPA03CB8EB8 = ebfuncretin_199;
+            this.__VPA03CB8EB8 = saved;
         }
         return this.di();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int di() {
-        int ebtemp_201;
-        if ((ebtemp_201 = this.__VPA03665F84) != 0) {
-            this.__SSS = ebtemp_201;
+        int status;
+        if ((status = this.__VPA03665F84) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dj();
@@ -469,19 +469,19 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 78);
         {
-            int ebfuncretin_202 = this.__VPA03CB8EB8;
+            int saved = this.__VPA03CB8EB8;
             this.__VPA03CB8EB8 = -1;
             this.dm();
-            this.__VPA03CB8EB8 = ebfuncretin_202;
+            this.__VPA03CB8EB8 = saved;
         }
         return this.dl();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dl() {
-        int ebtemp_204;
-        if ((ebtemp_204 = this.__VPA03C02380) != 0) {
-            this.__SSS = ebtemp_204;
+        int status;
+        if ((status = this.__VPA03C02380) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dm();
@@ -489,9 +489,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dn() {
-        int ebtemp_205;
-        if ((ebtemp_205 = this.__VPA03CB8EB8) != 0) {
-            this.__SSS = ebtemp_205;
+        int status;
+        if ((status = this.__VPA03CB8EB8) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dp();
@@ -504,9 +504,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dr() {
-        int ebtemp_206;
-        if ((ebtemp_206 = this.__VPA036472CC) != 0) {
-            this.__SSS = ebtemp_206;
+        int status;
+        if ((status = this.__VPA036472CC) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ds();
@@ -530,10 +530,10 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224848, 1u);
         hr(data, 224849, 1999u);
         {
-            int ebfuncretin_207 = this.__VPA03CB9F18;
+            int saved = this.__VPA03CB9F18;
             this.__VPA03CB9F18 = -1;
             this.hb();
-            this.__VPA03CB9F18 = ebfuncretin_207;
+            this.__VPA03CB9F18 = saved;
         }
         // The key source here is the 235842 area, not the 234914 area used by dh. The packed
         // offsets are the same: 12, 10, 8 and 8 bytes.
@@ -543,19 +543,19 @@ public sealed partial class Kq0baa10 : Program {
         hz(data, 222893, data, 235872, 8u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_209 = this.__VPA03CB9F7C;
+            int saved = this.__VPA03CB9F7C;
             this.__VPA03CB9F7C = -1;
             this.dy();
-            this.__VPA03CB9F7C = ebfuncretin_209;
+            this.__VPA03CB9F7C = saved;
         }
         return this.du();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int du() {
-        int ebtemp_211;
-        if ((ebtemp_211 = this.__VPA036657F8) != 0) {
-            this.__SSS = ebtemp_211;
+        int status;
+        if ((status = this.__VPA036657F8) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dv();
@@ -580,19 +580,19 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 78);
         {
-            int ebfuncretin_212 = this.__VPA03CB9F7C;
+            int saved = this.__VPA03CB9F7C;
             this.__VPA03CB9F7C = -1;
             this.dy();
-            this.__VPA03CB9F7C = ebfuncretin_212;
+            this.__VPA03CB9F7C = saved;
         }
         return this.dx();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dx() {
-        int ebtemp_214;
-        if ((ebtemp_214 = this.__VPA03665904) != 0) {
-            this.__SSS = ebtemp_214;
+        int status;
+        if ((status = this.__VPA03665904) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.dy();
@@ -600,9 +600,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int dz() {
-        int ebtemp_215;
-        if ((ebtemp_215 = this.__VPA03CB9F7C) != 0) {
-            this.__SSS = ebtemp_215;
+        int status;
+        if ((status = this.__VPA03CB9F7C) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ea();
@@ -615,9 +615,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ec() {
-        int ebtemp_216;
-        if ((ebtemp_216 = this.__VPA036658A0) != 0) {
-            this.__SSS = ebtemp_216;
+        int status;
+        if ((status = this.__VPA036658A0) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ed();
@@ -642,28 +642,28 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_217 = this.__VPA03CCCFC0;
+            int saved = this.__VPA03CCCFC0;
             this.__VPA03CCCFC0 = -1;
             this.he();
-            this.__VPA03CCCFC0 = ebfuncretin_217;
+            this.__VPA03CCCFC0 = saved;
         }
         // Only 8 key bytes are copied here. The rest of the area keeps what the header block left
         // in it.
         hz(data, 222863, data, 237135, 8u);
         {
-            int ebfuncretin_219 = this.__VPA03CCD024;
+            int saved = this.__VPA03CCD024;
             this.__VPA03CCD024 = -1;
             this.ej();
-            this.__VPA03CCD024 = ebfuncretin_219;
+            this.__VPA03CCD024 = saved;
         }
         return this.ef();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ef() {
-        int ebtemp_221;
-        if ((ebtemp_221 = this.__VPA03665D68) != 0) {
-            this.__SSS = ebtemp_221;
+        int status;
+        if ((status = this.__VPA03665D68) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.eg();
@@ -688,19 +688,19 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224849, 1999u);
         hw(data, 222859, 78);
         {
-            int ebfuncretin_222 = this.__VPA03CCD024;
+            int saved = this.__VPA03CCD024;
             this.__VPA03CCD024 = -1;
             this.ej();
-            this.__VPA03CCD024 = ebfuncretin_222;
+            this.__VPA03CCD024 = saved;
         }
         return this.ei();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ei() {
-        int ebtemp_224;
-        if ((ebtemp_224 = this.__VPA03665E54) != 0) {
-            this.__SSS = ebtemp_224;
+        int status;
+        if ((status = this.__VPA03665E54) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ej();
@@ -708,9 +708,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ek() {
-        int ebtemp_225;
-        if ((ebtemp_225 = this.__VPA03CCD024) != 0) {
-            this.__SSS = ebtemp_225;
+        int status;
+        if ((status = this.__VPA03CCD024) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.el();
@@ -723,9 +723,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int en() {
-        int ebtemp_226;
-        if ((ebtemp_226 = this.__VPA03647330) != 0) {
-            this.__SSS = ebtemp_226;
+        int status;
+        if ((status = this.__VPA03647330) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.eo();
@@ -738,9 +738,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int eq() {
-        int ebtemp_227;
-        if ((ebtemp_227 = this.__VPA03664918) != 0) {
-            this.__SSS = ebtemp_227;
+        int status;
+        if ((status = this.__VPA03664918) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.er();
@@ -753,9 +753,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int et() {
-        int ebtemp_228;
-        if ((ebtemp_228 = this.__VPA03C02428) != 0) {
-            this.__SSS = ebtemp_228;
+        int status;
+        if ((status = this.__VPA03C02428) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.eu();
@@ -786,9 +786,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int ey() {
-        int ebtemp_229;
-        if ((ebtemp_229 = this.__VPA03C56880) != 0) {
-            this.__SSS = ebtemp_229;
+        int status;
+        if ((status = this.__VPA03C56880) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ez();
@@ -812,29 +812,29 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224848, 1u);
         hr(data, 224849, 1999u);
         {
-            int ebfuncretin_230 = this.__VPA03CF6A60;
+            int saved = this.__VPA03CF6A60;
             this.__VPA03CF6A60 = -1;
             this.gm();
-            this.__VPA03CF6A60 = ebfuncretin_230;
+            this.__VPA03CF6A60 = saved;
         }
         hz(data, 222863, data, 233786, 20u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_232 = this.__VPA03CF6AC4;
+            int saved = this.__VPA03CF6AC4;
             this.__VPA03CF6AC4 = -1;
             this.fc();
-            this.__VPA03CF6AC4 = ebfuncretin_232;
+            this.__VPA03CF6AC4 = saved;
         }
         return this.fb();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fb() {
-        int ebtemp_234;
+        int status;
         // fb ends the chain. A nonzero slot gives 0 with that status in __SSS; otherwise __SSS is
         // cleared and -1 is returned.
-        if ((ebtemp_234 = this.__VPA03C56B4C) != 0) {
-            this.__SSS = ebtemp_234;
+        if ((status = this.__VPA03C56B4C) != 0) {
+            this.__SSS = status;
             return 0;
         }
         {
@@ -850,9 +850,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fe() {
-        int ebtemp_235;
-        if ((ebtemp_235 = this.__VPA03CF6AC4) != 0) {
-            this.__SSS = ebtemp_235;
+        int status;
+        if ((status = this.__VPA03CF6AC4) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.ff();
@@ -865,9 +865,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fh() {
-        int ebtemp_236;
-        if ((ebtemp_236 = this.__VPA03C56C38) != 0) {
-            this.__SSS = ebtemp_236;
+        int status;
+        if ((status = this.__VPA03C56C38) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.fi();
@@ -891,10 +891,10 @@ public sealed partial class Kq0baa10 : Program {
         hr(data, 224848, 1u);
         hr(data, 224849, 1999u);
         {
-            int ebfuncretin_237 = this.__VPA03CA5884;
+            int saved = this.__VPA03CA5884;
             this.__VPA03CA5884 = -1;
             this.gv();
-            this.__VPA03CA5884 = ebfuncretin_237;
+            this.__VPA03CA5884 = saved;
         }
         // These are the same four copies as the fallback layout in cw (10, 10, 8 and 8 bytes).
         // Here they are used without the blank-field tests.
@@ -904,20 +904,20 @@ public sealed partial class Kq0baa10 : Program {
         hz(data, 222891, data, 234944, 8u);
         hw(data, 222859, 70);
         {
-            int ebfuncretin_239 = this.__VPA03CF7B88;
+            int saved = this.__VPA03CF7B88;
             this.__VPA03CF7B88 = -1;
             this.fl();
-            this.__VPA03CF7B88 = ebfuncretin_239;
+            this.__VPA03CF7B88 = saved;
         }
         return this.fk();
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fk() {
-        int ebtemp_241;
+        int status;
         // fk is the same kind of final check as fb, but it reads slot __VPA03C56E7C.
-        if ((ebtemp_241 = this.__VPA03C56E7C) != 0) {
-            this.__SSS = ebtemp_241;
+        if ((status = this.__VPA03C56E7C) != 0) {
+            this.__SSS = status;
             return 0;
         }
         {
@@ -933,9 +933,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fn() {
-        int ebtemp_242;
-        if ((ebtemp_242 = this.__VPA03CF7B88) != 0) {
-            this.__SSS = ebtemp_242;
+        int status;
+        if ((status = this.__VPA03CF7B88) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.fo();
@@ -948,9 +948,9 @@ public sealed partial class Kq0baa10 : Program {
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int fq() {
-        int ebtemp_243;
-        if ((ebtemp_243 = this.__VPA03C56F68) != 0) {
-            this.__SSS = ebtemp_243;
+        int status;
+        if ((status = this.__VPA03C56F68) != 0) {
+            this.__SSS = status;
             return 0;
         }
         return this.fr();

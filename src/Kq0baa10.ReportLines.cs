@@ -582,8 +582,8 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@_Procedure{;0}")]
     private int bg() {
         int exitState;
-        // A nonzero __VPA03C6A120 means bg was reached from a PERFORM of be. In that case it
-        // returns 0 with the saved state instead of going on into bh.
+        // A nonzero __VPA03C6A120 means bg was reached from a PERFORM of WriteReport. In that case
+        // it returns 0 with the saved state instead of going on into bh.
         if ((exitState = __VPA03C6A120) != 0) {
             __SSS = exitState;
             return 0;
@@ -600,13 +600,14 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         jm(area, 18042, area, 25552, 9u, 18050, 18042, 8);
         jn(area, 18051, area, 25565, 5u, 18055, 18051, 4);
         // Compares the 8-byte field at 23938 inside the SQLCA block with a constant. Only when
-        // they differ is be performed, with its exit flag saved and restored around the call.
+        // they differ is WriteReport performed, with its exit flag saved and restored around the
+        // call.
         if (Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(area, 23938, 8, 6073469462961455104ul, 5, 2305843009213693952ul, 1) == 0) {
         }
         else {
             int saved = __VPA03C6A120;
             __VPA03C6A120 = -1;
-            FallThroughToFinal();
+            WriteReport();
             __VPA03C6A120 = saved;
         }
         __SSS = 0;
@@ -636,14 +637,14 @@ public sealed partial class Kq0baa10 : Fujitsu.COBOL.Program {
         byte[] area = s;
         jm(area, 18042, area, 25552, 9u, 18050, 18042, 8);
         jn(area, 18051, area, 25565, 5u, 18055, 18051, 4);
-        // Performs be only when neither status constant matches, the same test bm uses. bl
-        // additionally moves the counters first, as bi does.
+        // Performs WriteReport only when neither status constant matches, the same test bm uses.
+        // bl additionally moves the counters first, as bi does.
         if (Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(area, 23938, 8, 6073469462961455104ul, 5, 2305843009213693952ul, 1) == 0 || Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCCcobimm2(area, 23938, 8, 5787764664381210624ul, 5, 2305843009213693952ul, 1) == 0) {
         }
         else {
             int saved = __VPA03C6A120;
             __VPA03C6A120 = -1;
-            FallThroughToFinal();
+            WriteReport();
             __VPA03C6A120 = saved;
         }
         __SSS = 0;

@@ -117,20 +117,20 @@ public sealed partial class Kq0baa10 : Program
             return;
         }
         cnv88.cnvMF88TH(work, workOffset, digits, 1, data, source, digits, 3);
-        var w_sign = MVEDSM.MvsmZoneToZone(data, target, targetLength, work, workOffset, digits, 1, 0, digits);
-        var sign_positions = MVEDSM.MvsmSignForZone(data, target, targetLength, 5, 2, digits, 1);
-        MVEDSM.MvsmSetSign(data, target, targetLength, work, workOffset, digits, 5, 2, 0, true, unchecked((byte)w_sign), unchecked((byte)sign_positions));
+        var flags = MVEDSM.MvsmZoneToZone(data, target, targetLength, work, workOffset, digits, 1, 0, digits);
+        var sign = MVEDSM.MvsmSignForZone(data, target, targetLength, 5, 2, digits, 1);
+        MVEDSM.MvsmSetSign(data, target, targetLength, work, workOffset, digits, 5, 2, 0, true, unchecked((byte)flags), unchecked((byte)sign));
     }
 
     [COBOLDebugFieldReference("@_Procedure{;0}")]
     private int gx()
     {
-        var fld1_offset = __VPA03CA5884;
+        var status = __VPA03CA5884;
         // A nonzero status ends this step with the status kept in __SSS and returns 0 without
         // going on to gy.
-        if (fld1_offset != 0)
+        if (status != 0)
         {
-            __SSS = fld1_offset;
+            __SSS = status;
             return 0;
         }
         return gy();

@@ -109,7 +109,7 @@ public sealed partial class Kq0baa10 : Program
     {
         // The main line is lost. The control file is opened and each of its lines is read into
         // InputLine and split into AP-01; then each paragraph that nothing calls is performed, in
-        // generated-name order: ao LogLineExit, ap WriteBusinessErrorLog, ax-ba SectionExit2-5, bb
+        // generated-name order: LogLineExit, WriteBusinessErrorLog, SectionExit2-5,
         // FallThroughToNext, bk, br, bs, ev, gj, gs, hl. bj, which closes the control file, comes
         // after the last line.
         int saved;
@@ -170,8 +170,7 @@ public sealed partial class Kq0baa10 : Program
         return 0;
     }
 
-    // Lost paragraphs that no file holds: each is written as an empty generated paragraph going on
-    // to the next of the chain.
+    // Paragraphs whose statements are not known: each goes on to the next of the chain.
     [COBOLDebugFieldReference("@_Procedure{;0}")] private int au() { return PerformReturnCheck(); }
     [COBOLDebugFieldReference("@_Procedure{;0}")] private int bc() { return FinalPerformReturnCheck(); }
     [COBOLDebugFieldReference("@_Procedure{;0}")] private int bt() { return bu(); }
