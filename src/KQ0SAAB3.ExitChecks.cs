@@ -24,10 +24,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
 
         // The field is held at -1 only for the length of the call and then restored, so the
         // caller's value survives the call.
-        int __VPA037ADD3C_ = __VPA037ADD3C;
+        int saved = __VPA037ADD3C;
         __VPA037ADD3C = -1;
         fqu();
-        __VPA037ADD3C = __VPA037ADD3C_;
+        __VPA037ADD3C = saved;
 
         // The five pairs run 5479–5526 and 11002–11049, with lengths 12, 10, 8, 8 and 10. Each
         // pair must keep the same offset step on both sides.
@@ -42,10 +42,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
         // The value 70 at 5475 is set just before fpe runs. fpc sets 78 at the same place for its
         // own pass.
         frs(buf, 5475, 70);
-        int __VPA037ADDA0_ = __VPA037ADDA0;
+        int saved2 = __VPA037ADDA0;
         __VPA037ADDA0 = -1;
         fpe();
-        __VPA037ADDA0 = __VPA037ADDA0_;
+        __VPA037ADDA0 = saved2;
         return fpa();
     }
 
@@ -56,10 +56,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpa()
     {
-        int rc__VPA0372ADBC;
-        if ((rc__VPA0372ADBC = __VPA0372ADBC) != 0)
+        int status;
+        if ((status = __VPA0372ADBC) != 0)
         {
-            __SSS = rc__VPA0372ADBC;
+            __SSS = status;
             return 0;
         }
 
@@ -91,20 +91,20 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
 
         frs(buf, 5475, 78);
         // As in foz, the field is held at -1 only while fpe runs and then restored.
-        int __VPA037ADDA0_ = __VPA037ADDA0;
+        int saved = __VPA037ADDA0;
         __VPA037ADDA0 = -1;
         fpe();
-        __VPA037ADDA0 = __VPA037ADDA0_;
+        __VPA037ADDA0 = saved;
         return fpd();
     }
 
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpd()
     {
-        int rc__VPA0372AFD4;
-        if ((rc__VPA0372AFD4 = __VPA0372AFD4) != 0)
+        int status;
+        if ((status = __VPA0372AFD4) != 0)
         {
-            __SSS = rc__VPA0372AFD4;
+            __SSS = status;
             return 0;
         }
 
@@ -132,10 +132,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     {
         // This checks the field that fpc and foz restore after fpe. So the value it tests is the
         // one from before those calls, not -1.
-        int rc__VPA037ADDA0;
-        if ((rc__VPA037ADDA0 = __VPA037ADDA0) != 0)
+        int status;
+        if ((status = __VPA037ADDA0) != 0)
         {
-            __SSS = rc__VPA037ADDA0;
+            __SSS = status;
             return 0;
         }
 
@@ -157,10 +157,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpj()
     {
-        int rc__VPA03556FC4;
-        if ((rc__VPA03556FC4 = __VPA03556FC4) != 0)
+        int status;
+        if ((status = __VPA03556FC4) != 0)
         {
-            __SSS = rc__VPA03556FC4;
+            __SSS = status;
             return 0;
         }
 
@@ -182,10 +182,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpm()
     {
-        int rc__VPA03557808;
-        if ((rc__VPA03557808 = __VPA03557808) != 0)
+        int status;
+        if ((status = __VPA03557808) != 0)
         {
-            __SSS = rc__VPA03557808;
+            __SSS = status;
             return 0;
         }
 
@@ -207,10 +207,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpp()
     {
-        int rc__VPA0372AF70;
-        if ((rc__VPA0372AF70 = __VPA0372AF70) != 0)
+        int status;
+        if ((status = __VPA0372AF70) != 0)
         {
-            __SSS = rc__VPA0372AF70;
+            __SSS = status;
             return 0;
         }
 
@@ -232,10 +232,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fps()
     {
-        int rc__VPA03557F0C;
-        if ((rc__VPA03557F0C = __VPA03557F0C) != 0)
+        int status;
+        if ((status = __VPA03557F0C) != 0)
         {
-            __SSS = rc__VPA03557F0C;
+            __SSS = status;
             return 0;
         }
 
@@ -257,10 +257,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpv()
     {
-        int rc__VPA0372AEA8;
-        if ((rc__VPA0372AEA8 = __VPA0372AEA8) != 0)
+        int status;
+        if ((status = __VPA0372AEA8) != 0)
         {
-            __SSS = rc__VPA0372AEA8;
+            __SSS = status;
             return 0;
         }
 
@@ -282,10 +282,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fpy()
     {
-        int rc__VPA03694D10;
-        if ((rc__VPA03694D10 = __VPA03694D10) != 0)
+        int status;
+        if ((status = __VPA03694D10) != 0)
         {
-            __SSS = rc__VPA03694D10;
+            __SSS = status;
             return 0;
         }
 
@@ -307,10 +307,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqb()
     {
-        int rc__VPA0372AF0C;
-        if ((rc__VPA0372AF0C = __VPA0372AF0C) != 0)
+        int status;
+        if ((status = __VPA0372AF0C) != 0)
         {
-            __SSS = rc__VPA0372AF0C;
+            __SSS = status;
             return 0;
         }
 
@@ -332,10 +332,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqe()
     {
-        int rc__VPA0372AA4C;
-        if ((rc__VPA0372AA4C = __VPA0372AA4C) != 0)
+        int status;
+        if ((status = __VPA0372AA4C) != 0)
         {
-            __SSS = rc__VPA0372AA4C;
+            __SSS = status;
             return 0;
         }
 
@@ -357,10 +357,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
     [Fujitsu.COBOL.COBOLDebugFieldReference(@"@D-INITIERING.$139B544{;0}")]
     private int fqh()
     {
-        int rc__VPA0372ABC0;
-        if ((rc__VPA0372ABC0 = __VPA0372ABC0) != 0)
+        int status;
+        if ((status = __VPA0372ABC0) != 0)
         {
-            __SSS = rc__VPA0372ABC0;
+            __SSS = status;
             return 0;
         }
 

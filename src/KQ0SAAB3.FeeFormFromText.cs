@@ -1,6 +1,3 @@
-// ReSharper disable InconsistentNaming
-#pragma warning disable IDE1006   // Naming rule violations i Cobol-portering (PascalCase vs snake_case)
-
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime.OmeLib;
 
@@ -298,9 +295,9 @@ public sealed partial class KQ0SAAB3 : Program
             // 10-byte target's own layout, so the 9 digits land in it with the target's sign
             // convention.
             cnv88.cnvMF88TH(work, 7, 9, 1, data, 10752, 9, 3);
-            int zone = MVEDSM.MvsmZoneToZone(data, 10800, 10, work, 7, 9, 1, 0, 9);
+            int flags = MVEDSM.MvsmZoneToZone(data, 10800, 10, work, 7, 9, 1, 0, 9);
             int sign = MVEDSM.MvsmSignForZone(data, 10800, 10, 5, 2, 9, 1);
-            MVEDSM.MvsmSetSign(data, 10800, 10, work, 7, 9, 5, 2, 0, true, (byte)zone, (byte)sign);
+            MVEDSM.MvsmSetSign(data, 10800, 10, work, 7, 9, 5, 2, 0, true, (byte)flags, (byte)sign);
         }
 
         // Same test for the 2-byte source at 10761. The do/while checks one leading byte, and the
@@ -326,9 +323,9 @@ public sealed partial class KQ0SAAB3 : Program
         if (numeric)
         {
             cnv88.cnvMF88TH(work, 18, 2, 1, data, 10761, 2, 3);
-            int zone = MVEDSM.MvsmZoneToZone(data, 10810, 3, work, 18, 2, 1, 0, 2);
+            int flags = MVEDSM.MvsmZoneToZone(data, 10810, 3, work, 18, 2, 1, 0, 2);
             int sign = MVEDSM.MvsmSignForZone(data, 10810, 3, 5, 2, 2, 1);
-            MVEDSM.MvsmSetSign(data, 10810, 3, work, 18, 2, 5, 2, 0, true, (byte)zone, (byte)sign);
+            MVEDSM.MvsmSetSign(data, 10810, 3, work, 18, 2, 5, 2, 0, true, (byte)flags, (byte)sign);
         }
 
         // These three fields are moved without any test, so fqs can copy them back unchanged.
@@ -359,9 +356,9 @@ public sealed partial class KQ0SAAB3 : Program
         if (numeric)
         {
             cnv88.cnvMF88TH(work, 31, 9, 1, data, 10791, 9, 3);
-            int zone = MVEDSM.MvsmZoneToZone(data, 10841, 10, work, 31, 9, 1, 0, 9);
+            int flags = MVEDSM.MvsmZoneToZone(data, 10841, 10, work, 31, 9, 1, 0, 9);
             int sign = MVEDSM.MvsmSignForZone(data, 10841, 10, 5, 2, 9, 1);
-            MVEDSM.MvsmSetSign(data, 10841, 10, work, 31, 9, 5, 2, 0, true, (byte)zone, (byte)sign);
+            MVEDSM.MvsmSetSign(data, 10841, 10, work, 31, 9, 5, 2, 0, true, (byte)flags, (byte)sign);
         }
         return this.fqq();
     }
@@ -450,4 +447,3 @@ public sealed partial class KQ0SAAB3 : Program
         return this.fqv();
     }
 }
-#pragma warning restore IDE1006

@@ -7,10 +7,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
         // byte 44. Any new scratch offset has to stay under 48.
         byte[] array = new byte[48];
         checked {
-            // The steps down to 48 set every target field from 11952 to 12361 without a gap, 409
-            // bytes in all. Each length matches the next offset. For example, 12202 + 8 = 12210,
-            // and the last step gives 12349 + 12 = 12361. If a field is inserted or resized, every
-            // later offset has to move with it.
+            // The clearing steps down to the frm at 12349 set every target field from 11952 to
+            // 12361 without a gap, 409 bytes in all. Each length matches the next offset. For
+            // example, 12202 + 8 = 12210, and the last step gives 12349 + 12 = 12361. If a field is
+            // inserted or resized, every later offset has to move with it.
             frm(fla, 11952, 10u);
             frm(fla, 11962, 10u);
             frm(fla, 11972, 36u);
@@ -109,19 +109,19 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
             // This checks a nine-byte source at 11837 to 11845. Only the first eight bytes are
             // scanned in the loop. The ninth byte is then tested on its own.
             num = 11837;
-            int num4 = 0;
-            // The scan stops at the first byte whose lookup is not 0. Then num4 stays below 8 and
-            // the field is not converted. If all eight pass, num ends at 11837 + 8 = 11845, which
-            // is the last byte of the field.
-            while (num4 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
+            int leadingDigits = 0;
+            // The scan stops at the first byte whose lookup is not 0. Then leadingDigits stays below
+            // 8 and the field is not converted. If all eight pass, num ends at 11837 + 8 = 11845,
+            // which is the last byte of the field.
+            while (leadingDigits < 8 && __ClsTestTable[0 + fla[num]] == 0) {
                 num++;
-                num4++;
+                leadingDigits++;
             }
             byte b5 = __ClsTestTable[0 + fla[num]];
             num2 = b5;
             // Both the eight leading bytes and the final byte must pass before the nine-byte
             // conversion into the ten-byte target at 12232 runs.
-            if (num4 == 8 && (b5 == 0 || num2 == __ClsTestTable[112])) {
+            if (leadingDigits == 8 && (b5 == 0 || num2 == __ClsTestTable[112])) {
                 cnv88.cnvMF88TH(array, 31, 9, 1, fla, 11837, 9, 3);
                 int result = 0;
                 result = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(fla, 12232, 10, array, 31, 9, 1, 0, 9) | result;
@@ -131,14 +131,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
             // This is the same nine-byte rule, for the source at 11846 to 11854 and the target at
             // 12242.
             num = 11846;
-            int num6 = 0;
-            while (num6 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
+            int leadingDigits2 = 0;
+            while (leadingDigits2 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
                 num++;
-                num6++;
+                leadingDigits2++;
             }
             byte b7 = __ClsTestTable[0 + fla[num]];
             num2 = b7;
-            if (num6 == 8 && (b7 == 0 || num2 == __ClsTestTable[112])) {
+            if (leadingDigits2 == 8 && (b7 == 0 || num2 == __ClsTestTable[112])) {
                 cnv88.cnvMF88TH(array, 7, 9, 1, fla, 11846, 9, 3);
                 int result = 0;
                 result = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(fla, 12242, 10, array, 7, 9, 1, 0, 9) | result;
@@ -148,14 +148,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
             // This is a four-byte source at 11855 to 11858. Three leading bytes are scanned, then
             // the fourth is tested. It converts into the five-byte field at 12252.
             num = 11855;
-            int num8 = 0;
-            while (num8 < 3 && __ClsTestTable[0 + fla[num]] == 0) {
+            int leadingDigits3 = 0;
+            while (leadingDigits3 < 3 && __ClsTestTable[0 + fla[num]] == 0) {
                 num++;
-                num8++;
+                leadingDigits3++;
             }
             byte b9 = __ClsTestTable[0 + fla[num]];
             num2 = b9;
-            if (num8 == 3 && (b9 == 0 || num2 == __ClsTestTable[112])) {
+            if (leadingDigits3 == 3 && (b9 == 0 || num2 == __ClsTestTable[112])) {
                 cnv88.cnvMF88TH(array, 40, 4, 1, fla, 11855, 4, 3);
                 int result = 0;
                 result = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(fla, 12252, 5, array, 40, 4, 1, 0, 4) | result;
@@ -165,14 +165,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
             // This is the nine-byte rule again, for the source at 11859 to 11867 and the target at
             // 12257.
             num = 11859;
-            int num10 = 0;
-            while (num10 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
+            int leadingDigits4 = 0;
+            while (leadingDigits4 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
                 num++;
-                num10++;
+                leadingDigits4++;
             }
             byte b11 = __ClsTestTable[0 + fla[num]];
             num2 = b11;
-            if (num10 == 8 && (b11 == 0 || num2 == __ClsTestTable[112])) {
+            if (leadingDigits4 == 8 && (b11 == 0 || num2 == __ClsTestTable[112])) {
                 cnv88.cnvMF88TH(array, 23, 9, 1, fla, 11859, 9, 3);
                 int result = 0;
                 result = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(fla, 12257, 10, array, 23, 9, 1, 0, 9) | result;
@@ -276,14 +276,14 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program {
             // The nine-byte rule applies once more, for the source at 11925 to 11933 and the
             // target at 12333.
             num = 11925;
-            int num12 = 0;
-            while (num12 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
+            int leadingDigits5 = 0;
+            while (leadingDigits5 < 8 && __ClsTestTable[0 + fla[num]] == 0) {
                 num++;
-                num12++;
+                leadingDigits5++;
             }
             byte b31 = __ClsTestTable[0 + fla[num]];
             num2 = b31;
-            if (num12 == 8 && (b31 == 0 || num2 == __ClsTestTable[112])) {
+            if (leadingDigits5 == 8 && (b31 == 0 || num2 == __ClsTestTable[112])) {
                 cnv88.cnvMF88TH(array, 23, 9, 1, fla, 11925, 9, 3);
                 int result = 0;
                 result = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(fla, 12333, 10, array, 23, 9, 1, 0, 9) | result;
