@@ -5,13 +5,11 @@ using Fujitsu.COBOL;
         
         [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
         private int ys() {
-            // Every step works on the shared record buffer uq by fixed byte offset, so all offsets
-            // in this class are positions within that one layout.
-            int cached;
+            int status;
             // A nonzero value in __VPA0360DE6C short-circuits the chain: it is stored in __SSS and
             // 0 is returned without running yt or anything after it.
-            if (((cached = this.__VPA0360DE6C) != 0)) {
-                this.__SSS = cached;
+            if (((status = this.__VPA0360DE6C) != 0)) {
+                this.__SSS = status;
                 return 0;
             }
             return this.yt();
@@ -326,11 +324,11 @@ using Fujitsu.COBOL;
         
         [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
         private int yv() {
-            int cached;
+            int status;
             // This works the same way as the guard in ys but reads __VPA037E66D8: a nonzero value
             // is put in __SSS and 0 is returned, skipping yw and yx.
-            if (((cached = this.__VPA037E66D8) != 0)) {
-                this.__SSS = cached;
+            if (((status = this.__VPA037E66D8) != 0)) {
+                this.__SSS = status;
                 return 0;
             }
             return this.yw();

@@ -72,7 +72,7 @@ public sealed partial class KQ0SAA02 : Program
         return __ProgramStatus1;
     }
 
-    // xb, xe, xn, xq, yl and yx: no file holds them.
+    // xb, xe, xn, xq, yl and yx: their statements are not known.
     [COBOLDebugFieldReference("@D-INITIERING.$13DB544{;0}")]
     private int xb()
     {

@@ -24,8 +24,8 @@
             paramData = new COBOLData(area, 14176, 20);
             paramData0 = new COBOLData(area, 14160, 15);
             // __ProgramStatus1 is overwritten by each conversion call. Only the status of the last
-            // call, at 138, is left when this method returns. Earlier statuses are never checked
-            // between steps.
+            // call, the one for the 4-byte field at 6221 that ends up at 5863, is left when this
+            // method returns. Earlier statuses are never checked between steps.
             this.__ProgramStatus1 = global::KZ0SNUMF.Procedure(paramData, paramData0);
             // The 15-byte result is copied into the scratch buffer. It is then cut down to the
             // target width, here 9 digits, and written back to 5528.
@@ -204,100 +204,100 @@
             // default rather than raising an error.
             if (KQ0SAA11.IsValidNumericField(area, 6232, 9)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 7, 9, 1, area, 6232, 9, 3);
-                int versionCompiler;
-                versionCompiler = 0;
+                int flags;
+                flags = 0;
                 // The result is used as the overflow or zone flag handed to MvsmSetSign. The
                 // 9-digit source goes into a 10-byte target, so it gets one position of headroom.
-                versionCompiler = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6296, 10, work, 7, 9, 1, 0, 9) | versionCompiler);
-                int versionCompiler0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6296, 10, work, 7, 9, 1, 0, 9) | flags);
+                int sign;
                 // The sign is worked out for the target's layout, with length 10 and 9 digits.
                 // MvsmSetSign then writes it together with the digits moved above.
-                versionCompiler0 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6296, 10, 5, 2, 9, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6296, 10, work, 7, 9, 5, 2, 0, true, ((byte)(versionCompiler)), ((byte)(versionCompiler0)));
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6296, 10, 5, 2, 9, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6296, 10, work, 7, 9, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6241, 2)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 18, 2, 1, area, 6241, 2, 3);
-                int versionCompiler1;
-                versionCompiler1 = 0;
-                versionCompiler1 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6306, 3, work, 18, 2, 1, 0, 2) | versionCompiler1);
-                int versionCompiler2;
-                versionCompiler2 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6306, 3, 5, 2, 2, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6306, 3, work, 18, 2, 5, 2, 0, true, ((byte)(versionCompiler1)), ((byte)(versionCompiler2)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6306, 3, work, 18, 2, 1, 0, 2) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6306, 3, 5, 2, 2, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6306, 3, work, 18, 2, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             // This 12-byte field is copied without any numeric test, so it takes whatever bytes
             // the source holds.
             bda(area, 6309, area, 6243, 12u);
             if (KQ0SAA11.IsValidNumericField(area, 6255, 3)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 25, 3, 1, area, 6255, 3, 3);
-                int versionCompiler3;
-                versionCompiler3 = 0;
-                versionCompiler3 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6321, 4, work, 25, 3, 1, 0, 3) | versionCompiler3);
-                int versionCompiler4;
-                versionCompiler4 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6321, 4, 5, 2, 3, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6321, 4, work, 25, 3, 5, 2, 0, true, ((byte)(versionCompiler3)), ((byte)(versionCompiler4)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6321, 4, work, 25, 3, 1, 0, 3) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6321, 4, 5, 2, 3, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6321, 4, work, 25, 3, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6258, 1)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 35, 1, 1, area, 6258, 1, 3);
-                int versionCompiler5;
-                versionCompiler5 = 0;
-                versionCompiler5 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6325, 2, work, 35, 1, 1, 0, 1) | versionCompiler5);
-                int versionCompiler6;
-                versionCompiler6 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6325, 2, 5, 2, 1, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6325, 2, work, 35, 1, 5, 2, 0, true, ((byte)(versionCompiler5)), ((byte)(versionCompiler6)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6325, 2, work, 35, 1, 1, 0, 1) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6325, 2, 5, 2, 1, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6325, 2, work, 35, 1, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6259, 1)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 43, 1, 1, area, 6259, 1, 3);
-                int versionCompiler7;
-                versionCompiler7 = 0;
-                versionCompiler7 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6327, 2, work, 43, 1, 1, 0, 1) | versionCompiler7);
-                int versionCompiler8;
-                versionCompiler8 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6327, 2, 5, 2, 1, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6327, 2, work, 43, 1, 5, 2, 0, true, ((byte)(versionCompiler7)), ((byte)(versionCompiler8)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6327, 2, work, 43, 1, 1, 0, 1) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6327, 2, 5, 2, 1, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6327, 2, work, 43, 1, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6260, 9)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 7, 9, 1, area, 6260, 9, 3);
-                int versionCompiler9;
-                versionCompiler9 = 0;
-                versionCompiler9 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6329, 10, work, 7, 9, 1, 0, 9) | versionCompiler9);
-                int versionCompiler10;
-                versionCompiler10 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6329, 10, 5, 2, 9, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6329, 10, work, 7, 9, 5, 2, 0, true, ((byte)(versionCompiler9)), ((byte)(versionCompiler10)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6329, 10, work, 7, 9, 1, 0, 9) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6329, 10, 5, 2, 9, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6329, 10, work, 7, 9, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6269, 1)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 19, 1, 1, area, 6269, 1, 3);
-                int versionCompiler11;
-                versionCompiler11 = 0;
-                versionCompiler11 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6339, 2, work, 19, 1, 1, 0, 1) | versionCompiler11);
-                int versionCompiler12;
-                versionCompiler12 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6339, 2, 5, 2, 1, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6339, 2, work, 19, 1, 5, 2, 0, true, ((byte)(versionCompiler11)), ((byte)(versionCompiler12)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6339, 2, work, 19, 1, 1, 0, 1) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6339, 2, 5, 2, 1, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6339, 2, work, 19, 1, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6270, 9)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 31, 9, 1, area, 6270, 9, 3);
-                int versionCompiler13;
-                versionCompiler13 = 0;
-                versionCompiler13 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6341, 10, work, 31, 9, 1, 0, 9) | versionCompiler13);
-                int versionCompiler14;
-                versionCompiler14 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6341, 10, 5, 2, 9, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6341, 10, work, 31, 9, 5, 2, 0, true, ((byte)(versionCompiler13)), ((byte)(versionCompiler14)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6341, 10, work, 31, 9, 1, 0, 9) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6341, 10, 5, 2, 9, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6341, 10, work, 31, 9, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6279, 1)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 43, 1, 1, area, 6279, 1, 3);
-                int versionCompiler15;
-                versionCompiler15 = 0;
-                versionCompiler15 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6351, 2, work, 43, 1, 1, 0, 1) | versionCompiler15);
-                int versionCompiler16;
-                versionCompiler16 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6351, 2, 5, 2, 1, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6351, 2, work, 43, 1, 5, 2, 0, true, ((byte)(versionCompiler15)), ((byte)(versionCompiler16)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6351, 2, work, 43, 1, 1, 0, 1) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6351, 2, 5, 2, 1, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6351, 2, work, 43, 1, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             if (KQ0SAA11.IsValidNumericField(area, 6280, 9)) {
                 global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(work, 7, 9, 1, area, 6280, 9, 3);
-                int versionCompiler17;
-                versionCompiler17 = 0;
-                versionCompiler17 = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6353, 10, work, 7, 9, 1, 0, 9) | versionCompiler17);
-                int versionCompiler18;
-                versionCompiler18 = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6353, 10, 5, 2, 9, 1);
-                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6353, 10, work, 7, 9, 5, 2, 0, true, ((byte)(versionCompiler17)), ((byte)(versionCompiler18)));
+                int flags;
+                flags = 0;
+                flags = (global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(area, 6353, 10, work, 7, 9, 1, 0, 9) | flags);
+                int sign;
+                sign = global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(area, 6353, 10, 5, 2, 9, 1);
+                global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(area, 6353, 10, work, 7, 9, 5, 2, 0, true, ((byte)(flags)), ((byte)(sign)));
             }
             return this.bbp();
         }

@@ -80,8 +80,8 @@ using static Fujitsu.COBOL.Runtime.OmeLib.MVEDSM;
             // The 48-byte scratch buffer is shared by all conversions, and each field uses its own
             // offset range in it. Some ranges are reused, for example offset 7 for three fields.
             // This is safe only because each conversion is finished before the next one begins.
-            var __O13 = new byte[48];
-            __WRK = __O13;
+            var work = new byte[48];
+            __WRK = work;
             // The output fields are first set to defaults: literals, blanks and sign-carrying
             // values. Then the later conversion steps overwrite only those fields whose input
             // passes the numeric test.

@@ -5,21 +5,22 @@ public sealed partial class KQ0SAA11 : Program
 {
   /// <summary>
   /// Fills the work fields at 6624 to 6769 with defaults, copies the text block at 6497 to 6586
-  /// into them, and, where a numeric source field is blank, converts it into its work field. Then
-  /// it chains to bcb. Only sources that pass the blank test change the defaults written first.
+  /// into them, and, where a numeric source field holds a valid number, converts it into its work
+  /// field. Then it chains to bcb. Only sources that pass the numeric test change the defaults
+  /// written first.
   /// </summary>
   [COBOLDebugFieldReference("@D-INITIERING.$101B544{;0}")]
   private int bca() {
     int pos, count;
     int zone, sign;
-    bool blank;
+    bool numeric;
     byte classValue;
     byte[] pX = ays;
     // Scratch space for the conversions. Each block uses its own offsets inside these 48 bytes, so
     // a new block must pick offsets that fit within 48.
     byte[] _LOCAL_MEM = new byte[48];
     {
-      // The defaults must be written before the blank tests below. A source that is not blank
+      // The defaults must be written before the numeric tests below. A source that is not numeric
       // leaves its work field at this default.
       bda(pX, 6624+0, __LiteralArea, 12, 10);
       bcr(pX, 6634+0, 8);
@@ -39,23 +40,23 @@ public sealed partial class KQ0SAA11 : Program
       bda(pX, 6750+0, __LiteralArea, 12, 10);
       bda(pX, 6760+0, __LiteralArea, 12, 10);
 
-      // Blank test for the 9-byte field at 6488. The first 8 bytes must all have class zero in
+      // Numeric test for the 9-byte field at 6488. The first 8 bytes must all have class zero in
       // __ClsTestTable. The 9th byte may have class zero or the same class as entry 112. If the
-      // loop breaks early, pos is left past the byte that failed, but blank is already false, so
+      // loop breaks early, pos is left past the byte that failed, but numeric is already false, so
       // that byte is not read again.
       pos = 6488;
-      blank = true;
+      numeric = true;
       for (count = 0; count < 8; count++) {
         if (__ClsTestTable[pX[pos++]] != 0) {
-          blank = false;
+          numeric = false;
           break;
         }
       }
-      if (blank) {
+      if (numeric) {
         classValue = __ClsTestTable[pX[pos]];
-        blank = classValue == 0 || classValue == __ClsTestTable[112];
+        numeric = classValue == 0 || classValue == __ClsTestTable[112];
       }
-      if (blank) {
+      if (numeric) {
         // Converts the 9-byte source into scratch, then writes it into the 10-byte work field at
         // 6624 with its zone and sign set.
         cnv88.cnvMF88TH(_LOCAL_MEM, 7, 9, 1, pX, 6488, 9, 3);
@@ -82,21 +83,21 @@ public sealed partial class KQ0SAA11 : Program
         MVEDSM.MvsmSetSign(pX, 6724, 2, _LOCAL_MEM, 19, 1, 5, 2, 0, true, (byte)zone, (byte)sign);
       }
 
-      // Same 9-byte blank test as at 6488, here for 6588 into 6726. The later ones are 6604 into
+      // Same 9-byte numeric test as at 6488, here for 6588 into 6726. The later ones are 6604 into
       // 6750 and 6613 into 6760.
       pos = 6588;
-      blank = true;
+      numeric = true;
       for (count = 0; count < 8; count++) {
         if (__ClsTestTable[pX[pos++]] != 0) {
-          blank = false;
+          numeric = false;
           break;
         }
       }
-      if (blank) {
+      if (numeric) {
         classValue = __ClsTestTable[pX[pos]];
-        blank = classValue == 0 || classValue == __ClsTestTable[112];
+        numeric = classValue == 0 || classValue == __ClsTestTable[112];
       }
-      if (blank) {
+      if (numeric) {
         cnv88.cnvMF88TH(_LOCAL_MEM, 31, 9, 1, pX, 6588, 9, 3);
         zone = MVEDSM.MvsmZoneToZone(pX, 6726, 10, _LOCAL_MEM, 31, 9, 1, 0, 9);
         sign = MVEDSM.MvsmSignForZone(pX, 6726, 10, 5, 2, 9, 1);
@@ -160,18 +161,18 @@ public sealed partial class KQ0SAA11 : Program
       }
 
       pos = 6604;
-      blank = true;
+      numeric = true;
       for (count = 0; count < 8; count++) {
         if (__ClsTestTable[pX[pos++]] != 0) {
-          blank = false;
+          numeric = false;
           break;
         }
       }
-      if (blank) {
+      if (numeric) {
         classValue = __ClsTestTable[pX[pos]];
-        blank = classValue == 0 || classValue == __ClsTestTable[112];
+        numeric = classValue == 0 || classValue == __ClsTestTable[112];
       }
-      if (blank) {
+      if (numeric) {
         cnv88.cnvMF88TH(_LOCAL_MEM, 7, 9, 1, pX, 6604, 9, 3);
         zone = MVEDSM.MvsmZoneToZone(pX, 6750, 10, _LOCAL_MEM, 7, 9, 1, 0, 9);
         sign = MVEDSM.MvsmSignForZone(pX, 6750, 10, 5, 2, 9, 1);
@@ -179,18 +180,18 @@ public sealed partial class KQ0SAA11 : Program
       }
 
       pos = 6613;
-      blank = true;
+      numeric = true;
       for (count = 0; count < 8; count++) {
         if (__ClsTestTable[pX[pos++]] != 0) {
-          blank = false;
+          numeric = false;
           break;
         }
       }
-      if (blank) {
+      if (numeric) {
         classValue = __ClsTestTable[pX[pos]];
-        blank = classValue == 0 || classValue == __ClsTestTable[112];
+        numeric = classValue == 0 || classValue == __ClsTestTable[112];
       }
-      if (blank) {
+      if (numeric) {
         cnv88.cnvMF88TH(_LOCAL_MEM, 23, 9, 1, pX, 6613, 9, 3);
         zone = MVEDSM.MvsmZoneToZone(pX, 6760, 10, _LOCAL_MEM, 23, 9, 1, 0, 9);
         sign = MVEDSM.MvsmSignForZone(pX, 6760, 10, 5, 2, 9, 1);
@@ -227,8 +228,8 @@ public sealed partial class KQ0SAA11 : Program
     byte[] pX = ays;
     byte[] _LOCAL_MEM = new byte[48];
     // The call takes a 20-byte parameter at 14176. For a 10-byte field, the second half is filled
-    // from the literal area at offset 0. For a 2-byte field, the other 18 bytes are cleared (lines
-    // 222-223). The result comes back in 15 bytes at 14160.
+    // from the literal area at offset 0. For a 2-byte field, the other 18 bytes are cleared by the
+    // bcr that follows its copy. The result comes back in 15 bytes at 14160.
     bda(pX, 14176, pX, 6624, 10);
     bda(pX, 14186, __LiteralArea, 0, 10);
     COBOLData numberParameter = new COBOLData(pX, 14176, 20);

@@ -94,10 +94,10 @@ public sealed partial class KQ0SAA40 : Program
     {
         // A nonzero value here is stored in __SSS and ends this step with 0, so dxk is not
         // reached.
-        int selected;
-        if((selected=__VPA03179854)!=0)
+        int status;
+        if((status=__VPA03179854)!=0)
         {
-            __SSS=selected;
+            __SSS=status;
             return 0;
         }
         return dxk();

@@ -51,7 +51,7 @@ public sealed partial class KQ0SAA40
     int count;
     int zoneFlags;
     int sign;
-    byte signByte;
+    byte signClass;
     bool invalid;
 
     // Each 9-byte numeric source field is checked the same way. The first 8 bytes must map to 0 in
@@ -65,8 +65,8 @@ public sealed partial class KQ0SAA40
     // points exactly at the ninth byte.
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     // If the check fails, the 10-byte target at 11674 keeps whatever the reset above put there.
     // Bad input is therefore dropped quietly rather than copied.
@@ -85,8 +85,8 @@ public sealed partial class KQ0SAA40
 
     // This 1-byte field has no leading digits, so only the sign byte is checked. It widens into
     // the 2-byte target at 11844.
-    signByte = __ClsTestTable[MEMORY[10267]];
-    if (signByte == 0 || signByte == __ClsTestTable[112])
+    signClass = __ClsTestTable[MEMORY[10267]];
+    if (signClass == 0 || signClass == __ClsTestTable[112])
     {
       cnv88.cnvMF88TH(COBOL_TEMP_MEM, 19, 1, 1, MEMORY, 10267, 1, 3);
       zoneFlags = MVEDSM.MvsmZoneToZone(MEMORY, 11844, 2, COBOL_TEMP_MEM, 19, 1, 1, 0, 1);
@@ -101,8 +101,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -121,8 +121,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -139,8 +139,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -157,8 +157,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -175,8 +175,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -198,8 +198,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -215,8 +215,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -232,8 +232,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -249,8 +249,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {
@@ -266,8 +266,8 @@ public sealed partial class KQ0SAA40
       invalid = __ClsTestTable[MEMORY[offset++]] != 0;
     if (!invalid)
     {
-      signByte = __ClsTestTable[MEMORY[offset]];
-      invalid = signByte != 0 && signByte != __ClsTestTable[112];
+      signClass = __ClsTestTable[MEMORY[offset]];
+      invalid = signClass != 0 && signClass != __ClsTestTable[112];
     }
     if (!invalid)
     {

@@ -27,9 +27,9 @@ public sealed partial class KQ0SAA40 : Program {
 		// MvsmWork is scratch of 48 bytes; workOffset plus sourceLength must stay inside it, e.g.
 		// 43 + 1 = 44 and 23 + 9 = 32.
 		cnv88.cnvMF88TH(MvsmWork, workOffset, sourceLength, 1, data, source, sourceLength, 3);
-		var _zs = MVEDSM.MvsmZoneToZone(data, target, targetLength, MvsmWork, workOffset, sourceLength, 1, 0, sourceLength);
-		var _zsPlus = MVEDSM.MvsmSignForZone(data, target, targetLength, 5, 2, sourceLength, 1);
-		MVEDSM.MvsmSetSign(data, target, targetLength, MvsmWork, workOffset, sourceLength, 5, 2, 0, true, (byte)_zs, (byte)_zsPlus);
+		var flags = MVEDSM.MvsmZoneToZone(data, target, targetLength, MvsmWork, workOffset, sourceLength, 1, 0, sourceLength);
+		var sign = MVEDSM.MvsmSignForZone(data, target, targetLength, 5, 2, sourceLength, 1);
+		MVEDSM.MvsmSetSign(data, target, targetLength, MvsmWork, workOffset, sourceLength, 5, 2, 0, true, (byte)flags, (byte)sign);
 	}
 	
 	[COBOLDebugFieldReference("@D-INITIERING.$20B544{;0}")]
