@@ -118,8 +118,8 @@ public sealed partial class KQ0SAA03 : Program
         return __ProgramStatus1;
     }
 
-    // The paragraphs below are called and no file holds their body: nothing follows either, so
-    // each ends its section.
+    // The paragraphs below are called but their statements are not known: nothing follows
+    // either, so each ends its section.
     [COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
     private int aot() { __SSS = 0; return -1; }
 

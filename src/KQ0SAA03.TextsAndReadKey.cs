@@ -229,12 +229,12 @@
 
         [COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
         private int aox() {
-            int DBNuPgResult;
+            int status;
 
             // A nonzero value here is saved in __SSS and the chain returns 0 at once. The
             // parameter step in aoz never runs in that case.
-            if ((DBNuPgResult = __VPA0356D0EC) != 0) {
-                __SSS = DBNuPgResult;
+            if ((status = __VPA0356D0EC) != 0) {
+                __SSS = status;
                 return 0;
             }
             return aoy();
@@ -436,12 +436,12 @@
 
         [COBOLDebugFieldReference("@D-INITIERING.$12AD544{;0}")]
         private int apa() {
-            int DBNuPgResult;
+            int status;
 
             // A nonzero value here ends the chain the same way. It is stored in __SSS and the
             // method returns 0 without calling apb.
-            if ((DBNuPgResult = __VPA0356D8E8) != 0) {
-                __SSS = DBNuPgResult;
+            if ((status = __VPA0356D8E8) != 0) {
+                __SSS = status;
                 return 0;
             }
             return apb();

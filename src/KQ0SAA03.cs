@@ -402,11 +402,11 @@ public sealed partial class KQ0SAA03 :
 		aqy(data, 14135, data, 6160, 86u);
 		aqo(data, 14221, 1899u);
 		aqv(data, 14131, 70);
-		int pos_10;
-		pos_10 = __VPA0356D94C;
+		int saved;
+		saved = __VPA0356D94C;
 		__VPA0356D94C = -1;
 		TableAccessExit();
-		__VPA0356D94C = pos_10;
+		__VPA0356D94C = saved;
 		return ReadFirstExit();
 	}
 	
@@ -504,11 +504,11 @@ public sealed partial class KQ0SAA03 :
 		// keyed first read looks up by this key.
 		aqy(data, 14135, data, 10826, 12u);
 		aqv(data, 14131, 70);
-		int pos_10;
-		pos_10 = __VPA034822E8;
+		int saved;
+		saved = __VPA034822E8;
 		__VPA034822E8 = -1;
 		KeyedAccess();
-		__VPA034822E8 = pos_10;
+		__VPA034822E8 = saved;
 		return ReadFirstByKeyExit();
 	}
 	

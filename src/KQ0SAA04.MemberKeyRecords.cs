@@ -38,11 +38,11 @@ public sealed partial class KQ0SAA04 : Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
     private int EnterInitBlockB()
     {
-        return NormalizeFirstNumericFields();
+        return FormatShortRecordBack();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
-    private int NormalizeFirstNumericFields()
+    private int FormatShortRecordBack()
     {
         byte[] data = adh;
         // The work buffer is new on each call, so it starts zeroed and holds nothing from an
@@ -114,11 +114,11 @@ public sealed partial class KQ0SAA04 : Fujitsu.COBOL.Program
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
     private int EnterInitBlockD()
     {
-        return NormalizeSecondNumericFields();
+        return FormatMemberKeyBack();
     }
 
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
-    private int NormalizeSecondNumericFields()
+    private int FormatMemberKeyBack()
     {
         byte[] data = adh;
         byte[] work = new byte[48];

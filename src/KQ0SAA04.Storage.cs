@@ -139,7 +139,7 @@ public sealed partial class KQ0SAA04 : Program
         return __ProgramStatus1;
     }
 
-    // The paragraphs below are called and no file holds their body: each goes on to the
+    // The paragraphs below are called but their statements are not known: each goes on to the
     // paragraph after it, or ends where nothing follows.
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
     private int afd() { return afe(); }

@@ -22,7 +22,7 @@ public sealed partial class KQ0SAA04
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
     private int ahs()
     {
-        // Forwards to aht and passes its result back unchanged.
+        // Forwards to DInitiering and passes its result back unchanged.
         return DInitiering();
     }
 }

@@ -6,7 +6,7 @@ public sealed partial class KQ0SAA04
 {
     /// <summary>
     /// Reads the run's start-up state into working storage at 19160 to 19197, then fills 5352 to
-    /// 5397 with values derived from it, or takes the branch at 73 when byte 17056 is not 32.
+    /// 5397 with values derived from it, or takes the fallback branch when byte 17056 is not 32.
     /// </summary>
     [COBOLDebugFieldReference("@D-INITIERING.$12EB544{;0}")]
     private int ael()
@@ -15,8 +15,8 @@ public sealed partial class KQ0SAA04
         int saved;
         byte[] scratch = new byte[48];
 
-        // The targets at 19160 to 19197 are set before the branch at 28 so every path starts from
-        // the same cleared fields.
+        // The targets at 19160 to 19197 are set before the branch on byte 94 so every path starts
+        // from the same cleared fields.
         ajn(@carea, 19160);
         aix(@carea, 19164, 19168);
         aix(@carea, 19170, 19174);
@@ -38,7 +38,7 @@ public sealed partial class KQ0SAA04
         else
         {
             // The other branch converts the same 4 bytes at 6270 straight into 19160, without the
-            // rework done at 30 to 32.
+            // rework done in the branch above.
             ajq(scratch, 8, @carea, 6270, 4u, 11, 8, 3);
             cnv88.cnvMF88TH(@carea, 19160, 4, 1, scratch, 8, 4, 2);
         }
@@ -51,7 +51,7 @@ public sealed partial class KQ0SAA04
         aff();
         __VPA035AA728 = saved;
         // Byte 17056 is set by the reads that run during aff. Only when it is 32 are the six
-        // derived fields 5352 to 5397 filled. Otherwise the code at 73 runs instead.
+        // derived fields 5352 to 5397 filled. Otherwise the fallback branch runs instead.
         if (@carea[17056] == 32)
         {
             // Each group of three lines converts a 6-byte field into scratch, works on it there,
@@ -68,15 +68,15 @@ public sealed partial class KQ0SAA04
             cnv88.cnvMF88TH(@carea, 5368, 6, 1, scratch, 10, 6, 2);
             cnv88.cnvMF88TH(scratch, 18, 6, 1, @carea, 5352, 6, 3);
             cnv88.cnvMF88TH(scratch, 26, 6, 1, @carea, 5368, 6, 3);
-            // Combines 5352 and 5368 into a 7-byte result at scratch 33. It must run after 48 and
-            // 54 have stored those two fields.
+            // Combines 5352 and 5368 into a 7-byte result at scratch 33. It must run after the
+            // first and third groups above have stored those two fields.
             ajz(scratch, 23, scratch, 31, 18, 6, 26, 6, scratch, 33, 7, 18, 6, 5, 26, 6, 5, 33, 7, 5);
             aka(scratch, 42, scratch, 34, 6u, 42, 5, 47);
             cnv88.cnvMF88TH(@carea, 5376, 6, 1, scratch, 42, 6, 2);
             cnv88.cnvMF88TH(scratch, 2, 6, 1, @carea, 5352, 6, 3);
             cnv88.cnvMF88TH(scratch, 10, 6, 1, @carea, 5368, 6, 3);
-            // The result at scratch 17 feeds the next combine at 64, so these two steps must stay
-            // in this order.
+            // The result at scratch 17 feeds the next combine, so these two steps must stay in
+            // this order.
             ajz(scratch, 7, scratch, 15, 2, 6, 10, 6, scratch, 17, 7, 2, 6, 5, 10, 6, 5, 17, 7, 5);
             cnv88.cnvMF88TH(scratch, 26, 6, 1, @carea, 5360, 6, 3);
             ajz(scratch, 23, scratch, 31, 17, 7, 26, 6, scratch, 33, 7, 17, 7, 5, 26, 6, 5, 33, 7, 5);
@@ -152,8 +152,7 @@ public sealed partial class KQ0SAA04
         akc(aea.Block, aea.Offset + 180, 49);
         cnv88.cnvMF88TH(scratch, 18, 6, 1, @carea, 5352, 6, 3);
         // Fields 213, 219 and 225 are filled from 5376, 5384 and 5352 only when this comparison on
-        // the value from 5352 is positive. Those source fields are the ones filled at 59, 66 and
-        // 48.
+        // the value from 5352 is positive. Those source fields are the ones ael fills.
         if (akd(scratch, 23, 64, 18, 5, 23, 64L, 1, 6, 64L) > 0)
         {
             cnv88.cnvMF88TH(scratch, 26, 6, 1, @carea, 5376, 6, 3);
@@ -252,10 +251,10 @@ public sealed partial class KQ0SAA04
     {
         byte[] @carea = adh;
         int saved;
-        int factor = (int)akf(@carea, 5318);
+        int index = (int)akf(@carea, 5318);
         // Each table entry is 72 bytes long. For example, a counter value of 2 reads the 12 bytes
         // at aea offset 128 + 144 = 272.
-        int i = factor * 72;
+        int i = index * 72;
         ajd(@carea, 11850, aea.Block, aea.Offset + 128 + i, 12u);
         saved = __VPA035ABBF4;
         __VPA035ABBF4 = -1;
@@ -399,18 +398,18 @@ public sealed partial class KQ0SAA04
         ait(@carea, 15071, 1985u);
         ait(@carea, 17056, 1u);
         ait(@carea, 17057, 1999u);
-        int factor1 = __VPA036A9304;
+        int saved = __VPA036A9304;
         __VPA036A9304 = -1;
         agx();
-        __VPA036A9304 = factor1;
+        __VPA036A9304 = saved;
         // The 10-byte key at 7016 is copied in after agx has run, and the byte at 15067 is set to
         // 70. aga is then run with its own return point.
         ajd(@carea, 15071, @carea, 7016, 10u);
         aja(@carea, 15067, 70);
-        int factor2 = __VPA036A9368;
+        int saved2 = __VPA036A9368;
         __VPA036A9368 = -1;
         aga();
-        __VPA036A9368 = factor2;
+        __VPA036A9368 = saved2;
         return afw();
     }
     
@@ -447,10 +446,10 @@ public sealed partial class KQ0SAA04
         // This path sets byte 78 at 15067 instead of 70 and keeps the rest of the area cleared. No
         // key is copied in.
         aja(@carea, 15067, 78);
-        int factor = __VPA036A9368;
+        int saved = __VPA036A9368;
         __VPA036A9368 = -1;
         aga();
-        __VPA036A9368 = factor;
+        __VPA036A9368 = saved;
         return afz();
     }
     
@@ -496,17 +495,17 @@ public sealed partial class KQ0SAA04
         ait(@carea, 15071, 1985u);
         ait(@carea, 17056, 1u);
         ait(@carea, 17057, 1999u);
-        int factor1 = __VPA0353A438;
+        int saved = __VPA0353A438;
         __VPA0353A438 = -1;
         EnterInitBlockC();
-        __VPA0353A438 = factor1;
-        // Here the key is 12 bytes from 11850, which was filled at afa 227 from the aea table.
+        __VPA0353A438 = saved;
+        // Here the key is 12 bytes from 11850, which afa filled from the aea table.
         ajd(@carea, 15071, @carea, 11850, 12u);
         aja(@carea, 15067, 70);
-        int factor2 = __VPA0353A49C;
+        int saved2 = __VPA0353A49C;
         __VPA0353A49C = -1;
         agi();
-        __VPA0353A49C = factor2;
+        __VPA0353A49C = saved2;
         return age();
     }
     
@@ -541,10 +540,10 @@ public sealed partial class KQ0SAA04
         ait(@carea, 17056, 1u);
         ait(@carea, 17057, 1999u);
         aja(@carea, 15067, 78);
-        int factor = __VPA0353A49C;
+        int saved = __VPA0353A49C;
         __VPA0353A49C = -1;
         agi();
-        __VPA0353A49C = factor;
+        __VPA0353A49C = saved;
         return agh();
     }
     
