@@ -2,7 +2,7 @@
 public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 {
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute(@"@D-INITIERING.$6FB544{;0}")]
-	private int P1067()
+	private int ParseOutputFields()
 	{
 		// Every field below is addressed as a fixed offset into this shared working-storage array,
 		// so shifting any field layout means changing every offset that refers to it.
@@ -229,12 +229,12 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 		global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(D8F,13626,9,1,cm3,7,9,2);
 		ehg(D8F,13635,D8F,14238,10u);
 		ehg(D8F,13645,D8F,14248,8u);
-		// Control then continues through P1068, which stops if an earlier step has set a nonzero
-		// status.
-		return P1068();
+		// Control then continues through CheckOutputParseStatus, which stops if an earlier step
+		// has set a nonzero status.
+		return CheckOutputParseStatus();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1068()
+	private int CheckOutputParseStatus()
 	{
 		int _sts;
 		// A nonzero status ends the chain and returns 0. It is saved in __SSS, so the later steps
@@ -244,15 +244,15 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 			__SSS = _sts;
 			return 0;
 		}
-		return P1069();
+		return BeginShortRecordText();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1069()
+	private int BeginShortRecordText()
 	{
-		return P1070();
+		return ShortRecordToText();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1070()
+	private int ShortRecordToText()
 	{
 		byte[] D8F = ead;
 		byte[] cm3= new byte[48];
@@ -333,8 +333,8 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 			global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(D8F,14314,3,cm3,18,2,5,2,0,true,(byte)_zoneStatus,(byte)_sign);
 		}
 
-		// The three text fields are copied between the numeric conversions. P1073 copies them back
-		// in the opposite direction, so the two sets of offsets must stay paired.
+		// The three text fields are copied between the numeric conversions. ParseShortRecordText
+		// copies them back in the opposite direction, so the two sets of offsets must stay paired.
 		ehg(D8F,14317,D8F,14267,12u);
 		ehg(D8F,14329,D8F,14279,8u);
 		ehg(D8F,14337,D8F,14287,8u);
@@ -367,10 +367,10 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 				global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(D8F,14345,10,5,2,9,1);
 			global::Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(D8F,14345,10,cm3,31,9,5,2,0,true,(byte)_zoneStatus,(byte)_sign);
 		}
-		return P1071();
+		return CheckShortRecordTextStatus();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1071()
+	private int CheckShortRecordTextStatus()
 	{
 		int _sts;
 		if((_sts=__VPA031B68F0)!=0)
@@ -378,15 +378,15 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 			__SSS = _sts;
 			return 0;
 		}
-		return P1072();
+		return BeginShortRecordParse();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1072()
+	private int BeginShortRecordParse()
 	{
-		return P1073();
+		return ParseShortRecordText();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1073()
+	private int ParseShortRecordText()
 	{
 		byte[] D8F = ead;
 		byte[] cm3= new byte[48];
@@ -426,10 +426,10 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 		global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(cm3,9,15,1,D8F,9552,15,3);
 		eih(cm3,31,cm3,10,9,23,39,31,39);
 		global::Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(D8F,14295,9,1,cm3,31,9,2);
-		return P1074();
+		return CheckShortRecordParseStatus();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1074()
+	private int CheckShortRecordParseStatus()
 	{
 		int _sts;
 		if((_sts=__VPA031B7130)!=0)
@@ -437,10 +437,10 @@ public sealed partial class KQ0SAA41 : global::Fujitsu.COBOL.Program
 			__SSS = _sts;
 			return 0;
 		}
-		return P1075();
+		return EndShortRecordParse();
 	}
 	[global::Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
-	private int P1075()
+	private int EndShortRecordParse()
 	{
 		return egj();
 	}

@@ -125,7 +125,7 @@ public sealed partial class KQ0SAA41 : Fujitsu.COBOL.Program {
     }
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$6FB544{;0}")]
     private int ContinueInitialization() {
-        return P1067();
+        return ParseOutputFields();
     }
 }
 #pragma warning restore cs1591

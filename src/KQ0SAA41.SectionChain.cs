@@ -212,17 +212,17 @@ public sealed partial class KQ0SAA41 : Program {
 		// call that reads them.
 		ehv(@as, 15032, 13872, 15034, 56);
 		ehd(@as, 15035, 15043, 48);
-		int __wv023BF85D0; COBOLData __wv0240222E8; COBOLData __wv0240222B0; COBOLData __wv0240223B8;
-		__wv0240222E8 = new COBOLData(eau.Block, eau.Offset, 185);
-		__wv0240222B0 = new COBOLData(@as, 15032, 3);
-		__wv0240223B8 = new COBOLData(@as, 15035, 9);
+		int serialStatus; COBOLData serialParams; COBOLData seriesArg; COBOLData serialNumberArg;
+		serialParams = new COBOLData(eau.Block, eau.Offset, 185);
+		seriesArg = new COBOLData(@as, 15032, 3);
+		serialNumberArg = new COBOLData(@as, 15035, 9);
 		// KQ0SALNR receives three views over existing storage: 185 bytes of eau, the 3-byte field
 		// at 15032 and the 9-byte field at 15035. Their lengths match the ranges set up just above
 		// it (15032 to 15034 and 15035 to 15043), so resizing one means resizing the other.
-		__wv023BF85D0 = KQ0SALNR.Procedure(__wv0240222E8, __wv0240222B0, __wv0240223B8);
+		serialStatus = KQ0SALNR.Procedure(serialParams, seriesArg, serialNumberArg);
 		// The callee's return code is kept in __ProgramStatus1. The KQ0SARAP call below overwrites
 		// it, so after the error branch only the second result remains.
-		__ProgramStatus1 = __wv023BF85D0;
+		__ProgramStatus1 = serialStatus;
 		// The same 9-byte result at 15035 is converted twice into separate slots of the 48-byte
 		// scratch buffer (offsets 7 and 23). The second copy is the one tested below, so the first
 		// slot can be changed by ehj without affecting the test.
@@ -238,13 +238,13 @@ public sealed partial class KQ0SAA41 : Program {
 			// two steps adjacent.
 			ehg(eay.Block, eay.Offset + 428, __LiteralArea, 104, 9u);
 			egu(eay.Block, eay.Offset + 437, 71u);
-			int __wv023BF9488; COBOLData __wv0240224A8; COBOLData __wv024022338;
-			__wv0240224A8 = new COBOLData(eau.Block, eau.Offset, 185);
-			__wv024022338 = new COBOLData(eay.Block, eay.Offset, 1009);
+			int reportStatus; COBOLData reportParams; COBOLData reportRow;
+			reportParams = new COBOLData(eau.Block, eau.Offset, 185);
+			reportRow = new COBOLData(eay.Block, eay.Offset, 1009);
 			// The whole 1009-byte eay record goes to KQ0SARAP together with the same 185-byte eau
 			// view used for the lookup.
-			__wv023BF9488 = KQ0SARAP.Procedure(__wv0240224A8, __wv024022338);
-			__ProgramStatus1 = __wv023BF9488;
+			reportStatus = KQ0SARAP.Procedure(reportParams, reportRow);
+			__ProgramStatus1 = reportStatus;
 			// After the report, eau offset 14 is set with 88. This runs only on the error path.
 			eha(eau.Block, eau.Offset + 14, 88);
 		}
@@ -521,7 +521,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eee() {
 		byte[] @as = ead;
-		int __RET, __wv023BF8AB8;
+		int __RET, saved;
 		byte[] __wv023BF9168 = new byte[48];
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
@@ -534,9 +534,10 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 7529, 1999u);
 		__RET = __VPA031B68F0;
 		__VPA031B68F0 = -1;
-		P1069();
+		BeginShortRecordText();
 		__VPA031B68F0 = __RET;
-		// The conversion reads 14256 after egc has run, so the order of these two steps matters.
+		// The conversion reads 14256 after BeginShortRecordText has run (its chain rewrites 14256
+		// in ParseShortRecordText), so the order of these two steps matters.
 		cnvMF88TH(__wv023BF9168, 7, 9, 1, @as, 14256, 9, 3);
 		ehj(__wv023BF9168, 23, __wv023BF9168, 7, 9u, 31, 23, 8);
 		eio(__wv023BF9168, 32, __wv023BF9168, 23, 9u, 32, 8, 40);
@@ -545,10 +546,10 @@ public sealed partial class KQ0SAA41 : Program {
 		ehg(@as, 5543, __wv023BF9168, 32, 9u);
 		egu(@as, 5552, 1976u);
 		eha(@as, 5539, 70);
-		__wv023BF8AB8 = __VPA031B71D8;
+		saved = __VPA031B71D8;
 		__VPA031B71D8 = -1;
 		eej();
-		__VPA031B71D8 = __wv023BF8AB8;
+		__VPA031B71D8 = saved;
 		return eef();
 	}
 

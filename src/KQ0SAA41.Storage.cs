@@ -114,7 +114,7 @@ public sealed partial class KQ0SAA41 : Program
         return __ProgramStatus1;
     }
 
-    // Paragraphs that no file holds and no comment describes: empty, they go on to the next.
+    // Paragraphs whose statements are not known: empty here, each goes on to the next.
     [COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
     private int ecb() { return ecc(); }
     [COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]

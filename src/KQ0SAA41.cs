@@ -5,7 +5,7 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efr() {
 		byte[] __buf = this.ead;
-		byte[] __W1 = new byte[48];
+		byte[] work = new byte[48];
 
 		// Every byte but the last must classify as 0 in __ClsTestTable; the last may also match
 		// the class of entry 112, so a trailing byte whose class equals that entry still passes.
@@ -19,13 +19,13 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 			return last == 0 || last == __ClsTestTable[112];
 		}
 
-		void MoveNumeric(int source, int sourceLength, int target, int targetLength, int work) {
-			// Each move gets its own slice of the 48-byte __W1 at offset work (7, 23, 37, 1, 9),
-			// so the slices do not overlap.
-			cnv88.cnvMF88TH(__W1, work, sourceLength, 1, __buf, source, sourceLength, 3);
-			int status = MVEDSM.MvsmZoneToZone(__buf, target, targetLength, __W1, work, sourceLength, 1, 0, sourceLength);
+		void MoveNumeric(int source, int sourceLength, int target, int targetLength, int workOffset) {
+			// Each move gets its own slice of the 48-byte work buffer at workOffset (7, 23, 37, 1,
+			// 9), so the slices do not overlap.
+			cnv88.cnvMF88TH(work, workOffset, sourceLength, 1, __buf, source, sourceLength, 3);
+			int status = MVEDSM.MvsmZoneToZone(__buf, target, targetLength, work, workOffset, sourceLength, 1, 0, sourceLength);
 			int sign = MVEDSM.MvsmSignForZone(__buf, target, targetLength, 5, 2, sourceLength, 1);
-			MVEDSM.MvsmSetSign(__buf, target, targetLength, __W1, work, sourceLength, 5, 2, 0, true, (byte)status, (byte)sign);
+			MVEDSM.MvsmSetSign(__buf, target, targetLength, work, workOffset, sourceLength, 5, 2, 0, true, (byte)status, (byte)sign);
 		}
 
 		egu(__buf, 9768, 12u);
@@ -76,10 +76,10 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efs() {
-		int __tns;
+		int status;
 		// A nonzero __VPA0318C694 is stored in __SSS and returns 0, so eft and efu never run.
-		if((__tns = this.__VPA0318C694) != 0){
-			this.__SSS = __tns;
+		if((status = this.__VPA0318C694) != 0){
+			this.__SSS = status;
 			return 0;
 		}else{
 			return this.eft();
@@ -93,9 +93,9 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 
 	[Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int efv() {
-		int __tns;
-		if((__tns = this.__VPA0318CED4) != 0){
-			this.__SSS = __tns;
+		int status;
+		if((status = this.__VPA0318CED4) != 0){
+			this.__SSS = status;
 			return 0;
 		}else{
 			return this.efw();
