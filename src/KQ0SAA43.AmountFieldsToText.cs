@@ -207,12 +207,12 @@
         [Fujitsu.COBOL.COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
         private int eos()
         {
-            int savedStack;
+            int status;
             // A nonzero __VPA0321C804 is copied into __SSS and ends the chain with 0. Only a zero
             // value moves on to eot.
-            if ((0) != (savedStack = __VPA0321C804))
+            if ((0) != (status = __VPA0321C804))
             {
-                __SSS = savedStack;
+                __SSS = status;
                 return 0;
             }
             else

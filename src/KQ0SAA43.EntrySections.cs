@@ -68,14 +68,14 @@ public sealed partial class KQ0SAA43 : Program
     }
     private int ekn()
     {
-        byte[] smem = eje;
-        eqb(smem, 14151, smem, 5409, 8U);
-        eqb(smem, 14159, smem, 5417, 8U);
+        byte[] storage = eje;
+        eqb(storage, 14151, storage, 5409, 8U);
+        eqb(storage, 14159, storage, 5417, 8U);
         // The target fields are contiguous: 14267+6 reaches 14273, and 14273+10 reaches 14283,
         // where eqx starts.
-        eqb(smem, 14267, ejv.Block, ejv.Offset + 4, 6U);
-        eqb(smem, 14273, __LiteralArea, 68, 10U);
-        eqx(smem, 14283, 49);
+        eqb(storage, 14267, ejv.Block, ejv.Offset + 4, 6U);
+        eqb(storage, 14273, __LiteralArea, 68, 10U);
+        eqx(storage, 14283, 49);
         int savedEmcState = __VPA031E2A9C;
         __VPA031E2A9C = -1;
         emc();

@@ -59,200 +59,184 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 		epl(program,14086,10);
 		epl(program,14096,8);
 
-		// [iftest at 12920]
 		if (IsZonedNumeric(program,12920,9))
 		{
 			// The conversion writes into the target only when the check above passes. Otherwise
 			// the target keeps the value set by the clearing block at the top, so that block must
 			// run before any of these steps.
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,7,9,1,program,12920,9,3);
-			int num2 = 0;
+			int flags = 0;
 			// Each 9-digit source goes into a 10-byte target, one byte wider than the source; the
 			// 1-digit and 4-digit sources below go into 2-byte and 5-byte targets. The result is
 			// OR'd into a zero start so the flag passed to MvsmSetSign is exactly what this call
 			// returned.
-			num2 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13504,10,workArea,7,9,1,0,9) | num2;
-			int num3 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13504,10,5,2,9,1);
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13504,10,workArea,7,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13504,10,5,2,9,1);
 			// The sign is set last, using both flags computed above, so it is applied to the
 			// digits already moved.
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13504,10,workArea,7,9,5,2,0,true,(byte)num2,(byte)num3);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13504,10,workArea,7,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
 		// Text fields are copied as they are, without any digit check.
 		eqb(program,13514,program,12929,12);
 
-		// [iftest at 12941]
 		if (IsZonedNumeric(program,12941,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,23,9,1,program,12941,9,3);
-			int num4 = 0;
-			num4 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13526,10,workArea,23,9,1,0,9) | num4;
-			int num5 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13526,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13526,10,workArea,23,9,5,2,0,true,(byte)num4,(byte)num5);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13526,10,workArea,23,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13526,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13526,10,workArea,23,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13536,program,12950,8);
 		eqb(program,13544,program,12958,8);
 
-		// [iftest at 12966]
 		if (IsZonedNumeric(program,12966,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,39,9,1,program,12966,9,3);
-			int num6 = 0;
-			num6 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13552,10,workArea,39,9,1,0,9) | num6;
-			int num7 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13552,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13552,10,workArea,39,9,5,2,0,true,(byte)num6,(byte)num7);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13552,10,workArea,39,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13552,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13552,10,workArea,39,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13562,program,12975,8);
 
-		// [iftest at 12983]
 		if (IsZonedNumeric(program,12983,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,7,9,1,program,12983,9,3);
-			int num8 = 0;
-			num8 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13570,10,workArea,7,9,1,0,9) | num8;
-			int num9 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13570,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13570,10,workArea,7,9,5,2,0,true,(byte)num8,(byte)num9);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13570,10,workArea,7,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13570,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13570,10,workArea,7,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13580,program,12992,8);
 
-		// [iftest at 13000]
 		if (IsZonedNumeric(program,13000,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,23,9,1,program,13000,9,3);
-			int num10 = 0;
-			num10 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13588,10,workArea,23,9,1,0,9) | num10;
-			int num11 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13588,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13588,10,workArea,23,9,5,2,0,true,(byte)num10,(byte)num11);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13588,10,workArea,23,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13588,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13588,10,workArea,23,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13598,program,13009,8);
 
-		// [iftest at 13017]
 		if (IsZonedNumeric(program,13017,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,39,9,1,program,13017,9,3);
-			int num12 = 0;
-			num12 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13606,10,workArea,39,9,1,0,9) | num12;
-			int num13 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13606,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13606,10,workArea,39,9,5,2,0,true,(byte)num12,(byte)num13);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13606,10,workArea,39,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13606,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13606,10,workArea,39,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13616,program,13026,8);
 
-		// [iftest at 13034]
 		if (IsZonedNumeric(program,13034,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,7,9,1,program,13034,9,3);
-			int num14 = 0;
-			num14 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13624,10,workArea,7,9,1,0,9) | num14;
-			int num15 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13624,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13624,10,workArea,7,9,5,2,0,true,(byte)num14,(byte)num15);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13624,10,workArea,7,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13624,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13624,10,workArea,7,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13634,program,13043,8);
 
-		// [iftest at 13051]
 		byte b21 = __ClsTestTable[0 + program[13051]];
 		if (b21 == 0 || b21 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,19,1,1,program,13051,1,3);
-			int num16 = 0;
-			num16 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13642,2,workArea,19,1,1,0,1) | num16;
-			int num17 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13642,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13642,2,workArea,19,1,5,2,0,true,(byte)num16,(byte)num17);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13642,2,workArea,19,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13642,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13642,2,workArea,19,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13052]
 		byte b22 = __ClsTestTable[0 + program[13052]];
 		if (b22 == 0 || b22 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,27,1,1,program,13052,1,3);
-			int num18 = 0;
-			num18 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13644,2,workArea,27,1,1,0,1) | num18;
-			int num19 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13644,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13644,2,workArea,27,1,5,2,0,true,(byte)num18,(byte)num19);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13644,2,workArea,27,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13644,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13644,2,workArea,27,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13646,program,13053,8);
 		eqb(program,13654,program,13061,8);
 		eqb(program,13662,program,13069,10);
 		eqb(program,13672,program,13079,10);
 
-		// [iftest at 13089]
 		byte b23 = __ClsTestTable[0 + program[13089]];
 		if (b23 == 0 || b23 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,35,1,1,program,13089,1,3);
-			int num20 = 0;
-			num20 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13682,2,workArea,35,1,1,0,1) | num20;
-			int num21 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13682,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13682,2,workArea,35,1,5,2,0,true,(byte)num20,(byte)num21);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13682,2,workArea,35,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13682,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13682,2,workArea,35,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13684,program,13090,6);
 		eqb(program,13690,program,13096,10);
 
-		// [iftest at 13106]
 		if (IsZonedNumeric(program,13106,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,7,9,1,program,13106,9,3);
-			int num22 = 0;
-			num22 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13700,10,workArea,7,9,1,0,9) | num22;
-			int num23 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13700,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13700,10,workArea,7,9,5,2,0,true,(byte)num22,(byte)num23);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13700,10,workArea,7,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13700,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13700,10,workArea,7,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13115]
 		if (IsZonedNumeric(program,13115,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,39,9,1,program,13115,9,3);
-			int num24 = 0;
-			num24 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13710,10,workArea,39,9,1,0,9) | num24;
-			int num25 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13710,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13710,10,workArea,39,9,5,2,0,true,(byte)num24,(byte)num25);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13710,10,workArea,39,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13710,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13710,10,workArea,39,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13720,program,13124,8);
 		// The longest field is copied in a single block, 13728+255 = 13983, which is where the
 		// next target starts.
 		eqb(program,13728,program,13132,255);
 
-		// [iftest at 13387]
 		byte b24 = __ClsTestTable[0 + program[13387]];
 		if (b24 == 0 || b24 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,19,1,1,program,13387,1,3);
-			int num26 = 0;
-			num26 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13983,2,workArea,19,1,1,0,1) | num26;
-			int num27 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13983,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13983,2,workArea,19,1,5,2,0,true,(byte)num26,(byte)num27);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13983,2,workArea,19,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13983,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13983,2,workArea,19,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13388]
 		byte b25 = __ClsTestTable[0 + program[13388]];
 		if (b25 == 0 || b25 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,27,1,1,program,13388,1,3);
-			int num28 = 0;
-			num28 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13985,2,workArea,27,1,1,0,1) | num28;
-			int num29 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13985,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13985,2,workArea,27,1,5,2,0,true,(byte)num28,(byte)num29);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13985,2,workArea,27,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13985,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13985,2,workArea,27,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13389]
 		byte b26 = __ClsTestTable[0 + program[13389]];
 		if (b26 == 0 || b26 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,3,1,1,program,13389,1,3);
-			int num30 = 0;
-			num30 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13987,2,workArea,3,1,1,0,1) | num30;
-			int num31 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13987,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13987,2,workArea,3,1,5,2,0,true,(byte)num30,(byte)num31);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13987,2,workArea,3,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13987,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13987,2,workArea,3,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13390]
 		byte b27 = __ClsTestTable[0 + program[13390]];
 		if (b27 == 0 || b27 == __ClsTestTable[112])
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,11,1,1,program,13390,1,3);
-			int num32 = 0;
-			num32 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13989,2,workArea,11,1,1,0,1) | num32;
-			int num33 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13989,2,5,2,1,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13989,2,workArea,11,1,5,2,0,true,(byte)num32,(byte)num33);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,13989,2,workArea,11,1,1,0,1) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,13989,2,5,2,1,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,13989,2,workArea,11,1,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,13991,program,13391,8);
 		eqb(program,13999,program,13399,8);
@@ -263,34 +247,31 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 		eqb(program,14041,program,13441,10);
 		eqb(program,14051,program,13451,10);
 
-		// [iftest at 13461]
 		if (IsZonedNumeric(program,13461,4))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,32,4,1,program,13461,4,3);
-			int num34 = 0;
-			num34 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14061,5,workArea,32,4,1,0,4) | num34;
-			int num35 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14061,5,5,2,4,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14061,5,workArea,32,4,5,2,0,true,(byte)num34,(byte)num35);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14061,5,workArea,32,4,1,0,4) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14061,5,5,2,4,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14061,5,workArea,32,4,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13465]
 		if (IsZonedNumeric(program,13465,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,23,9,1,program,13465,9,3);
-			int num36 = 0;
-			num36 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14066,10,workArea,23,9,1,0,9) | num36;
-			int num37 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14066,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14066,10,workArea,23,9,5,2,0,true,(byte)num36,(byte)num37);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14066,10,workArea,23,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14066,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14066,10,workArea,23,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 
-		// [iftest at 13474]
 		if (IsZonedNumeric(program,13474,9))
 		{
 			Fujitsu.COBOL.Runtime.OmeLib.cnv88.cnvMF88TH(workArea,39,9,1,program,13474,9,3);
-			int num38 = 0;
-			num38 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14076,10,workArea,39,9,1,0,9) | num38;
-			int num39 = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14076,10,5,2,9,1);
-			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14076,10,workArea,39,9,5,2,0,true,(byte)num38,(byte)num39);
+			int flags = 0;
+			flags = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmZoneToZone(program,14076,10,workArea,39,9,1,0,9) | flags;
+			int sign = Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSignForZone(program,14076,10,5,2,9,1);
+			Fujitsu.COBOL.Runtime.OmeLib.MVEDSM.MvsmSetSign(program,14076,10,workArea,39,9,5,2,0,true,(byte)flags,(byte)sign);
 		}
 		eqb(program,14086,program,13483,10);
 		eqb(program,14096,program,13493,8);
@@ -316,13 +297,13 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 
 	private int eom()
 	{
-		int gqm;
+		int status;
 
 		// A nonzero pending code is saved to __SSS, and the method returns 0 without calling eon,
 		// so the next step never runs.
-		if ((gqm = this.__VPA031E3F3C) != 0)
+		if ((status = this.__VPA031E3F3C) != 0)
 		{
-			this.__SSS = gqm;
+			this.__SSS = status;
 			return 0;
 		}
 

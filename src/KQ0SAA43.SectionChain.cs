@@ -6,10 +6,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekr()
     {
-        int __WK0610;
-        if ((__WK0610 = __VPA031893A0) != 0)
+        int status;
+        if ((status = __VPA031893A0) != 0)
         {
-            __SSS = __WK0610;
+            __SSS = status;
             return 0;
         }
         else
@@ -26,10 +26,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekt()
     {
-        int __WK0611;
-        if ((__WK0611 = __VPA031892F8) != 0)
+        int status;
+        if ((status = __VPA031892F8) != 0)
         {
-            __SSS = __WK0611;
+            __SSS = status;
             return 0;
         }
         else
@@ -54,7 +54,7 @@ public sealed partial class KQ0SAA43 : Program
     private int ekw()
     {
         var __LSTORAGE = eje;
-        byte[] __WK2378 = new byte[48];
+        byte[] work = new byte[48];
         eps(0L, __LSTORAGE, 5628);
         // Each epw call passes a start offset, a second offset and the same fill argument of 48,
         // so the paired offsets bound one field each. Keep the pairs matched if the record layout
@@ -84,33 +84,33 @@ public sealed partial class KQ0SAA43 : Program
         // The copy from ejw reads 12 bytes at ejw.Offset, and the next step reads from ejw.Offset
         // + 12. Changing this length shifts every later read from ejw.
         eqb(__LSTORAGE, 14577, ejw.Block, ejw.Offset, 12u);
-        // This stages 9 bytes from ejw into the 48-byte scratch buffer __WK2378 at position 7. The
+        // This stages 9 bytes from ejw into the 48-byte scratch buffer work at position 7. The
         // conversions below read from and write into this buffer, so they must run after it.
-        eqc(__WK2378, 7, ejw.Block, ejw.Offset + 12, 9u, 15, 7, 8);
-        cnv88.cnvMF88TH(__LSTORAGE, 14589, 9, 1, __WK2378, 7, 9, 2);
+        eqc(work, 7, ejw.Block, ejw.Offset + 12, 9u, 15, 7, 8);
+        cnv88.cnvMF88TH(__LSTORAGE, 14589, 9, 1, work, 7, 9, 2);
         // This step reverses direction: it converts from scratch position 23 into storage offset
         // 14134, while the calls before and after write into storage. Scratch position 23 must be
         // filled before eqe reads it.
-        cnv88.cnvMF88TH(__WK2378, 23, 9, 1, __LSTORAGE, 14134, 9, 3);
-        // eqe works only inside __WK2378, from position 23 to position 39. The conversion that
-        // follows reads position 39, so this call must come first.
-        eqe(__WK2378, 39, __WK2378, 23, 9u, 39, 8, 47);
-        cnv88.cnvMF88TH(__LSTORAGE, 14598, 9, 1, __WK2378, 39, 9, 2);
+        cnv88.cnvMF88TH(work, 23, 9, 1, __LSTORAGE, 14134, 9, 3);
+        // eqe works only inside the work buffer, from position 23 to position 39. The conversion
+        // that follows reads position 39, so this call must come first.
+        eqe(work, 39, work, 23, 9u, 39, 8, 47);
+        cnv88.cnvMF88TH(__LSTORAGE, 14598, 9, 1, work, 39, 9, 2);
         // The offset ejw.Offset + 54 lies past the 12 + 9 bytes read earlier. Each ejw offset here
         // is fixed against the same base, so a change to the block layout moves all of them.
         eqb(__LSTORAGE, 14616, ejw.Block, ejw.Offset + 54, 8u);
         // This is the only value taken from ejv rather than ejw, and it reads 8 bytes starting 2
         // bytes into the block.
         eqb(__LSTORAGE, 14624, ejv.Block, ejv.Offset + 2, 8u);
-        int __WK0612;
+        int saved;
         // The status field of emi is saved, set to -1 for the call, and restored afterwards. emi
         // then runs as a nested step and the caller's status stays as it was. Removing the restore
         // would let the call's value leak into later checks of __VPA031E3E94, such as the one in
         // emk.
-        __WK0612 = __VPA031E3E94;
+        saved = __VPA031E3E94;
         __VPA031E3E94 = -1;
         emi();
-        __VPA031E3E94 = __WK0612;
+        __VPA031E3E94 = saved;
         // Byte 7656 is tested after emi returns, so its value here comes from that step. When it
         // differs from 32, the field at 5628 is set again with 1 in place of the 0 written at the
         // start.
@@ -124,10 +124,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ekx()
     {
-        int __WK0613;
-        if ((__WK0613 = __VPA031E2E28) != 0)
+        int status;
+        if ((status = __VPA031E2E28) != 0)
         {
-            __SSS = __WK0613;
+            __SSS = status;
             return 0;
         }
         else
@@ -148,10 +148,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ela()
     {
-        int __WK0614;
-        if ((__WK0614 = __VPA03188A7C) != 0)
+        int status;
+        if ((status = __VPA03188A7C) != 0)
         {
-            __SSS = __WK0614;
+            __SSS = status;
             return 0;
         }
         else
@@ -180,13 +180,13 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 5671, 1985u);
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
-        int __WK0615;
-        __WK0615 = __VPA0321C804;
+        int saved;
+        saved = __VPA0321C804;
         __VPA0321C804 = -1;
         // eoq runs with its status forced to -1, and the saved status is put back afterwards. The
         // copies below read the area it fills, so it must run first.
         eoq();
-        __VPA0321C804 = __WK0615;
+        __VPA0321C804 = saved;
         // Five copies move identity and date fields into 5671 onward, with lengths 12, 10, 10, 8
         // and 8. Each target starts where the one before it ends (5671 + 12 = 5683, and so on).
         // The source offsets are not contiguous: 14370 to 14377 is skipped.
@@ -198,22 +198,22 @@ public sealed partial class KQ0SAA43 : Program
         // The flag at 5667 is set to 70 here. In the sibling paragraph elf it is set to 78. This
         // value is the only difference elh sees between the two entry paths.
         epv(__LSTORAGE, 5667, 70);
-        int __WK0616;
-        __WK0616 = __VPA0321D0EC;
+        int saved2;
+        saved2 = __VPA0321D0EC;
         __VPA0321D0EC = -1;
         // elh is called as a nested step under the same save, set to -1 and restore pattern used
         // for other step calls.
         elh();
-        __VPA0321D0EC = __WK0616;
+        __VPA0321D0EC = saved2;
         return eld();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eld()
     {
-        int __WK0617;
-        if ((__WK0617 = __VPA03188FF0) != 0)
+        int status;
+        if ((status = __VPA03188FF0) != 0)
         {
-            __SSS = __WK0617;
+            __SSS = status;
             return 0;
         }
         else
@@ -242,20 +242,20 @@ public sealed partial class KQ0SAA43 : Program
         // This path skips eoq and the copies, so the fields at 5671 and onward keep the values
         // from the reset above.
         epv(__LSTORAGE, 5667, 78);
-        int __WK0618;
-        __WK0618 = __VPA0321D0EC;
+        int saved;
+        saved = __VPA0321D0EC;
         __VPA0321D0EC = -1;
         elh();
-        __VPA0321D0EC = __WK0618;
+        __VPA0321D0EC = saved;
         return elg();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elg()
     {
-        int __WK0619;
-        if ((__WK0619 = __VPA03189054) != 0)
+        int status;
+        if ((status = __VPA03189054) != 0)
         {
-            __SSS = __WK0619;
+            __SSS = status;
             return 0;
         }
         else
@@ -276,10 +276,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elj()
     {
-        int __WK0620;
-        if ((__WK0620 = __VPA0321D0EC) != 0)
+        int status;
+        if ((status = __VPA0321D0EC) != 0)
         {
-            __SSS = __WK0620;
+            __SSS = status;
             return 0;
         }
         else
@@ -300,10 +300,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elm()
     {
-        int __WK0621;
-        if ((__WK0621 = __VPA031881E0) != 0)
+        int status;
+        if ((status = __VPA031881E0) != 0)
         {
-            __SSS = __WK0621;
+            __SSS = status;
             return 0;
         }
         else
@@ -329,11 +329,11 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 5671, 1985u);
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
-        int __WK0622;
-        __WK0622 = __VPA0321C804;
+        int saved;
+        saved = __VPA0321C804;
         __VPA0321C804 = -1;
         eoq();
-        __VPA0321C804 = __WK0622;
+        __VPA0321C804 = saved;
         eqb(__LSTORAGE, 5671, __LSTORAGE, 14338, 12u);
         eqb(__LSTORAGE, 5683, __LSTORAGE, 14350, 10u);
         // This variant copies only four fields. The two 8-byte fields land at 5693 and 5701, not
@@ -341,22 +341,22 @@ public sealed partial class KQ0SAA43 : Program
         eqb(__LSTORAGE, 5693, __LSTORAGE, 14378, 8u);
         eqb(__LSTORAGE, 5701, __LSTORAGE, 14386, 8u);
         epv(__LSTORAGE, 5667, 70);
-        int __WK0623;
-        __WK0623 = __VPA0310C1BC;
+        int saved2;
+        saved2 = __VPA0310C1BC;
         __VPA0310C1BC = -1;
         // elt is called as a nested step. Its status __VPA0310C1BC is saved and restored around
         // the call, and elv checks the same field.
         elt();
-        __VPA0310C1BC = __WK0623;
+        __VPA0310C1BC = saved2;
         return elp();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elp()
     {
-        int __WK0624;
-        if ((__WK0624 = __VPA031E2C94) != 0)
+        int status;
+        if ((status = __VPA031E2C94) != 0)
         {
-            __SSS = __WK0624;
+            __SSS = status;
             return 0;
         }
         else
@@ -383,20 +383,20 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
         epv(__LSTORAGE, 5667, 78);
-        int __WK0625;
-        __WK0625 = __VPA0310C1BC;
+        int saved;
+        saved = __VPA0310C1BC;
         __VPA0310C1BC = -1;
         elt();
-        __VPA0310C1BC = __WK0625;
+        __VPA0310C1BC = saved;
         return els();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int els()
     {
-        int __WK0626;
-        if ((__WK0626 = __VPA031E2CF8) != 0)
+        int status;
+        if ((status = __VPA031E2CF8) != 0)
         {
-            __SSS = __WK0626;
+            __SSS = status;
             return 0;
         }
         else
@@ -417,10 +417,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int elv()
     {
-        int __WK0627;
-        if ((__WK0627 = __VPA0310C1BC) != 0)
+        int status;
+        if ((status = __VPA0310C1BC) != 0)
         {
-            __SSS = __WK0627;
+            __SSS = status;
             return 0;
         }
         else
@@ -441,10 +441,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int ely()
     {
-        int __WK0628;
-        if ((__WK0628 = __VPA031889B4) != 0)
+        int status;
+        if ((status = __VPA031889B4) != 0)
         {
-            __SSS = __WK0628;
+            __SSS = status;
             return 0;
         }
         else
@@ -465,10 +465,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emb()
     {
-        int __WK0629;
-        if ((__WK0629 = __VPA031E29F4) != 0)
+        int status;
+        if ((status = __VPA031E29F4) != 0)
         {
-            __SSS = __WK0629;
+            __SSS = status;
             return 0;
         }
         else
@@ -489,10 +489,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eme()
     {
-        int __WK0630;
-        if ((__WK0630 = __VPA031E2A9C) != 0)
+        int status;
+        if ((status = __VPA031E2A9C) != 0)
         {
-            __SSS = __WK0630;
+            __SSS = status;
             return 0;
         }
         else
@@ -513,10 +513,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emh()
     {
-        int __WK0631;
-        if ((__WK0631 = __VPA031E2B00) != 0)
+        int status;
+        if ((status = __VPA031E2B00) != 0)
         {
-            __SSS = __WK0631;
+            __SSS = status;
             return 0;
         }
         else
@@ -537,10 +537,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emk()
     {
-        int __WK0632;
-        if ((__WK0632 = __VPA031E3E94) != 0)
+        int status;
+        if ((status = __VPA031E3E94) != 0)
         {
-            __SSS = __WK0632;
+            __SSS = status;
             return 0;
         }
         else
@@ -566,35 +566,35 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 5671, 1985u);
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
-        int __WK0633;
-        __WK0633 = __VPA032F89B8;
+        int saved;
+        saved = __VPA032F89B8;
         __VPA032F89B8 = -1;
         // eow fills the 147xx area read below, in place of eoq. Its status is saved and restored
         // in the same way.
         eow();
-        __VPA032F89B8 = __WK0633;
+        __VPA032F89B8 = saved;
         // Three copies with lengths 12, 10 and 8. The 8-byte field comes from 14780 and lands at
         // 5693. emy instead copies 10 bytes from 14760 to the same target.
         eqb(__LSTORAGE, 5671, __LSTORAGE, 14738, 12u);
         eqb(__LSTORAGE, 5683, __LSTORAGE, 14750, 10u);
         eqb(__LSTORAGE, 5693, __LSTORAGE, 14780, 8u);
         epv(__LSTORAGE, 5667, 70);
-        int __WK0634;
-        __WK0634 = __VPA032F92A0;
+        int saved2;
+        saved2 = __VPA032F92A0;
         __VPA032F92A0 = -1;
         // The emr status is held around the call and restored, because emt tests __VPA032F92A0
         // afterwards.
         emr();
-        __VPA032F92A0 = __WK0634;
+        __VPA032F92A0 = saved2;
         return emn();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emn()
     {
-        int __WK0635;
-        if ((__WK0635 = __VPA03277DA0) != 0)
+        int status;
+        if ((status = __VPA03277DA0) != 0)
         {
-            __SSS = __WK0635;
+            __SSS = status;
             return 0;
         }
         else
@@ -621,20 +621,20 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
         epv(__LSTORAGE, 5667, 78);
-        int __WK0636;
-        __WK0636 = __VPA032F92A0;
+        int saved;
+        saved = __VPA032F92A0;
         __VPA032F92A0 = -1;
         emr();
-        __VPA032F92A0 = __WK0636;
+        __VPA032F92A0 = saved;
         return emq();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emq()
     {
-        int __WK0637;
-        if ((__WK0637 = __VPA03277E48) != 0)
+        int status;
+        if ((status = __VPA03277E48) != 0)
         {
-            __SSS = __WK0637;
+            __SSS = status;
             return 0;
         }
         else
@@ -655,10 +655,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emt()
     {
-        int __WK0638;
-        if ((__WK0638 = __VPA032F92A0) != 0)
+        int status;
+        if ((status = __VPA032F92A0) != 0)
         {
-            __SSS = __WK0638;
+            __SSS = status;
             return 0;
         }
         else
@@ -679,10 +679,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emw()
     {
-        int __WK0639;
-        if ((__WK0639 = __VPA0318804C) != 0)
+        int status;
+        if ((status = __VPA0318804C) != 0)
         {
-            __SSS = __WK0639;
+            __SSS = status;
             return 0;
         }
         else
@@ -708,31 +708,31 @@ public sealed partial class KQ0SAA43 : Program
         epl(__LSTORAGE, 5671, 1985u);
         epl(__LSTORAGE, 7656, 1u);
         epl(__LSTORAGE, 7657, 1999u);
-        int __WK0640;
-        __WK0640 = __VPA032F89B8;
+        int saved;
+        saved = __VPA032F89B8;
         __VPA032F89B8 = -1;
         eow();
-        __VPA032F89B8 = __WK0640;
+        __VPA032F89B8 = saved;
         eqb(__LSTORAGE, 5671, __LSTORAGE, 14738, 12u);
         eqb(__LSTORAGE, 5683, __LSTORAGE, 14750, 10u);
         eqb(__LSTORAGE, 5693, __LSTORAGE, 14760, 10u);
         epv(__LSTORAGE, 5667, 70);
-        int __WK0641;
-        __WK0641 = __VPA0330C370;
+        int saved2;
+        saved2 = __VPA0330C370;
         __VPA0330C370 = -1;
         // ena runs as a nested step with its status saved and restored. enc later tests the same
         // field __VPA0330C370.
         ena();
-        __VPA0330C370 = __WK0641;
+        __VPA0330C370 = saved2;
         return emz();
     }
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int emz()
     {
-        int __WK0642;
-        if ((__WK0642 = __VPA031E2B64) != 0)
+        int status;
+        if ((status = __VPA031E2B64) != 0)
         {
-            __SSS = __WK0642;
+            __SSS = status;
             return 0;
         }
         else
@@ -756,10 +756,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enc()
     {
-        int __WK0643;
-        if ((__WK0643 = __VPA0330C370) != 0)
+        int status;
+        if ((status = __VPA0330C370) != 0)
         {
-            __SSS = __WK0643;
+            __SSS = status;
             return 0;
         }
         else
@@ -780,10 +780,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enf()
     {
-        int __WK0644;
-        if ((__WK0644 = __VPA03188A18) != 0)
+        int status;
+        if ((status = __VPA03188A18) != 0)
         {
-            __SSS = __WK0644;
+            __SSS = status;
             return 0;
         }
         else
@@ -804,10 +804,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eni()
     {
-        int __WK0645;
-        if ((__WK0645 = __VPA031E2368) != 0)
+        int status;
+        if ((status = __VPA031E2368) != 0)
         {
-            __SSS = __WK0645;
+            __SSS = status;
             return 0;
         }
         else
@@ -828,10 +828,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enl()
     {
-        int __WK0646;
-        if ((__WK0646 = __VPA03277FDC) != 0)
+        int status;
+        if ((status = __VPA03277FDC) != 0)
         {
-            __SSS = __WK0646;
+            __SSS = status;
             return 0;
         }
         else
@@ -852,10 +852,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eno()
     {
-        int __WK0647;
-        if ((__WK0647 = __VPA03277F34) != 0)
+        int status;
+        if ((status = __VPA03277F34) != 0)
         {
-            __SSS = __WK0647;
+            __SSS = status;
             return 0;
         }
         else
@@ -876,10 +876,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enr()
     {
-        int __WK0648;
-        if ((__WK0648 = __VPA03188310) != 0)
+        int status;
+        if ((status = __VPA03188310) != 0)
         {
-            __SSS = __WK0648;
+            __SSS = status;
             return 0;
         }
         else
@@ -900,10 +900,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enu()
     {
-        int __WK0649;
-        if ((__WK0649 = __VPA031887DC) != 0)
+        int status;
+        if ((status = __VPA031887DC) != 0)
         {
-            __SSS = __WK0649;
+            __SSS = status;
             return 0;
         }
         else
@@ -924,10 +924,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int enx()
     {
-        int __WK0650;
-        if ((__WK0650 = __VPA031883B8) != 0)
+        int status;
+        if ((status = __VPA031883B8) != 0)
         {
-            __SSS = __WK0650;
+            __SSS = status;
             return 0;
         }
         else
@@ -948,10 +948,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eoa()
     {
-        int __WK0651;
-        if ((__WK0651 = __VPA03188F8C) != 0)
+        int status;
+        if ((status = __VPA03188F8C) != 0)
         {
-            __SSS = __WK0651;
+            __SSS = status;
             return 0;
         }
         else
@@ -972,10 +972,10 @@ public sealed partial class KQ0SAA43 : Program
     [COBOLDebugFieldReference("@D-INITIERING.$F4B544{;0}")]
     private int eod()
     {
-        int __WK0652;
-        if ((__WK0652 = __VPA03188EA0) != 0)
+        int status;
+        if ((status = __VPA03188EA0) != 0)
         {
-            __SSS = __WK0652;
+            __SSS = status;
             return 0;
         }
         else

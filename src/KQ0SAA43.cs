@@ -73,7 +73,8 @@ public sealed partial class KQ0SAA43 : Fujitsu.COBOL.Program
 
     // Literals: at 0 the blank tail of a KZ0SNUMF text (up to 15); at 16 the zero of a signed
     // edited field of 9 digits (10) or 9 digits and 2 decimals (13); at 32 five digits and 2
-    // decimals; at 44 seven digits and 2 decimals; at 68 a 10-byte text no file shows (blank).
+    // decimals; at 44 seven digits and 2 decimals; at 68 a 10-byte text whose value is not
+    // known (blank).
     private static byte[] __LiteralArea = Encoding.ASCII.GetBytes("                " + "+000000000.00" + "   " + "+00000.00" + "   " + "+0000000.00" + "             " + "          ");
 
     private static byte[] __ClsTestTable = CobolStorage.ClassTestTable();
