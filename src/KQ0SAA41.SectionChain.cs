@@ -18,20 +18,20 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ebv() {
 		byte[] @as = ead;
-		int __RET;
-		byte[] __wv023BF9168 = new byte[48];
-		ehh(__wv023BF9168, 7, @as, 5321, 9u, 15, 7, 8);
+		int saved;
+		byte[] work = new byte[48];
+		ehh(work, 7, @as, 5321, 9u, 15, 7, 8);
 		// The 9-byte result computed in scratch offset 7 is stored back to 14256 before eed runs.
 		// eed's path reads 14256 again.
-		cnvMF88TH(@as, 14256, 9, 1, __wv023BF9168, 7, 9, 2);
+		cnvMF88TH(@as, 14256, 9, 1, work, 7, 9, 2);
 		// This save, set to -1, call, restore pattern recurs throughout. The routine's return slot
-		// is held in __RET and set to -1 so eed runs and comes back here. Restoring it afterwards
+		// is held in saved and set to -1 so eed runs and comes back here. Restoring it afterwards
 		// lets an outer caller that also uses that slot still see its own value. Drop the restore
 		// and a later check on that slot takes the wrong branch.
-		__RET = __VPA02FA624C;
+		saved = __VPA02FA624C;
 		__VPA02FA624C = -1;
 		eed();
-		__VPA02FA624C = __RET;
+		__VPA02FA624C = saved;
 		__SSS = 0;
 		return -1;
 	}
@@ -104,20 +104,20 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ech() {
 		byte[] @as = ead;
-		int __RET;
-		byte[] __wv023BF9168 = new byte[48];
+		int saved;
+		byte[] work = new byte[48];
 		// The field at 14295 is converted twice, once into scratch offset 7 and once into offset
 		// 39. The first result feeds the ehn step written back to 14360. The second, separate copy
 		// feeds 5330, so neither step sees the other's changes.
-		cnvMF88TH(__wv023BF9168, 7, 9, 1, @as, 14295, 9, 3);
-		ehn(__wv023BF9168, 23, __wv023BF9168, 7, 9u, 23, 8, 31);
-		cnvMF88TH(@as, 14360, 9, 1, __wv023BF9168, 23, 9, 2);
-		cnvMF88TH(__wv023BF9168, 39, 9, 1, @as, 14295, 9, 3);
-		ehj(@as, 5330, __wv023BF9168, 39, 9u, 5338, 5330, 8);
-		__RET = __VPA030633B8;
+		cnvMF88TH(work, 7, 9, 1, @as, 14295, 9, 3);
+		ehn(work, 23, work, 7, 9u, 23, 8, 31);
+		cnvMF88TH(@as, 14360, 9, 1, work, 23, 9, 2);
+		cnvMF88TH(work, 39, 9, 1, @as, 14295, 9, 3);
+		ehj(@as, 5330, work, 39, 9u, 5338, 5330, 8);
+		saved = __VPA030633B8;
 		__VPA030633B8 = -1;
 		eev();
-		__VPA030633B8 = __RET;
+		__VPA030633B8 = saved;
 		return eci();
 	}
 
@@ -168,8 +168,8 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecp() {
 		byte[] @as = ead;
-		int __RET;
-		byte[] __wv023BF9168 = new byte[48];
+		int saved;
+		byte[] work = new byte[48];
 		// Each field is cleared before it is filled further down. For example, 14789 is blanked
 		// for 12 bytes and then overwritten by the 12-byte copy from eav, so a shorter source
 		// never leaves stale bytes.
@@ -191,23 +191,23 @@ public sealed partial class KQ0SAA41 : Program {
 		ehg(@as, 14789, eav.Block, eav.Offset, 12u);
 		// This reads 9 bytes at eav offset 12 and 8 bytes at offset 54. These offsets follow the
 		// eav layout and must move with it.
-		ehh(__wv023BF9168, 7, eav.Block, eav.Offset + 12, 9u, 15, 7, 8);
-		cnvMF88TH(@as, 14801, 9, 1, __wv023BF9168, 7, 9, 2);
+		ehh(work, 7, eav.Block, eav.Offset + 12, 9u, 15, 7, 8);
+		cnvMF88TH(@as, 14801, 9, 1, work, 7, 9, 2);
 		ehg(@as, 14810, eav.Block, eav.Offset + 54, 8u);
 		ehg(@as, 14818, eau.Block, eau.Offset + 2, 8u);
-		eil(__wv023BF9168, 23, 9u, 30, @as, 5404, 2u, 31, 8, 1);
-		cnvMF88TH(@as, 14780, 9, 1, __wv023BF9168, 23, 9, 2);
-		__RET = __VPA03094FE8;
+		eil(work, 23, 9u, 30, @as, 5404, 2u, 31, 8, 1);
+		cnvMF88TH(@as, 14780, 9, 1, work, 23, 9, 2);
+		saved = __VPA03094FE8;
 		__VPA03094FE8 = -1;
 		eey();
-		__VPA03094FE8 = __RET;
+		__VPA03094FE8 = saved;
 		return ecq();
 	}
 
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecq() {
 		byte[] @as = ead;
-		byte[] __wv023BF9168 = new byte[48];
+		byte[] work = new byte[48];
 		// The 3-byte field at 15032 and the 9-byte field at 15035 are both set up here, before the
 		// call that reads them.
 		ehv(@as, 15032, 13872, 15034, 56);
@@ -226,12 +226,12 @@ public sealed partial class KQ0SAA41 : Program {
 		// The same 9-byte result at 15035 is converted twice into separate slots of the 48-byte
 		// scratch buffer (offsets 7 and 23). The second copy is the one tested below, so the first
 		// slot can be changed by ehj without affecting the test.
-		cnvMF88TH(__wv023BF9168, 7, 9, 1, @as, 15035, 9, 3);
-		ehj(@as, 5348, __wv023BF9168, 7, 9u, 5356, 5348, 8);
-		cnvMF88TH(__wv023BF9168, 23, 9, 1, @as, 15035, 9, 3);
+		cnvMF88TH(work, 7, 9, 1, @as, 15035, 9, 3);
+		ehj(@as, 5348, work, 7, 9u, 5356, 5348, 8);
+		cnvMF88TH(work, 23, 9, 1, @as, 15035, 9, 3);
 		// The error record is built and sent only when eho returns 0. Any other result skips
 		// straight to ecr.
-		if (eho(__wv023BF9168, 31, 64, 23, 8, 31, 64L, 1, 9, 64L) == 0) {
+		if (eho(work, 31, 64, 23, 8, 31, 64L, 1, 9, 64L) == 0) {
 			ehp(eay.Block, eay.Offset + 922, 3158065, eay.Offset + 924);
 			// The record is written into eay at offset 428. It gets 9 bytes from __LiteralArea,
 			// and the 71 bytes after it (437 onward) are then cleared, so 428 + 9 = 437 keeps the
@@ -285,7 +285,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int ecx() {
 		byte[] @as = ead;
-		int __RET;
+		int saved;
 		// These clears tile one contiguous area. 5528 + 1 = 5529, + 8 = 5537, + 2 = 5539, + 1 =
 		// 5540, + 1 = 5541, + 2 = 5543, + 1985 = 7528, + 1 = 7529, + 1999 ends at 9528. Changing
 		// any length shifts every later offset.
@@ -298,10 +298,10 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 5543, 1985u);
 		egu(@as, 7528, 1u);
 		egu(@as, 7529, 1999u);
-		__RET = __VPA0318CF38;
+		saved = __VPA0318CF38;
 		__VPA0318CF38 = -1;
 		efw();
-		__VPA0318CF38 = __RET;
+		__VPA0318CF38 = saved;
 		// Two copies fill 5543: 12 bytes, then 10 bytes at 5555 (5543 + 12). They must follow efw,
 		// which is what fills 13666 and 13678.
 		ehg(@as, 5543, @as, 13666, 12u);
@@ -309,10 +309,10 @@ public sealed partial class KQ0SAA41 : Program {
 		// Offset 5539 is set with 70 here. The sibling routines without the efw copy set it with
 		// 78 instead.
 		eha(@as, 5539, 70);
-		__RET = __VPA0318D820;
+		saved = __VPA0318D820;
 		__VPA0318D820 = -1;
 		edc();
-		__VPA0318D820 = __RET;
+		__VPA0318D820 = saved;
 		return ecy();
 	}
 
@@ -331,7 +331,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eda() {
 		byte[] @as = ead;
-		int __RET;
+		int saved;
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
 		egu(@as, 5537, 2u);
@@ -343,10 +343,10 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 7529, 1999u);
 		// This variant uses the same cleared layout but skips the efw copy and sets 5539 with 78.
 		eha(@as, 5539, 78);
-		__RET = __VPA0318D820;
+		saved = __VPA0318D820;
 		__VPA0318D820 = -1;
 		edc();
-		__VPA0318D820 = __RET;
+		__VPA0318D820 = saved;
 		return edb();
 	}
 
@@ -389,7 +389,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edj() {
 		byte[] @as = ead;
-		int __RET;
+		int saved;
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
 		egu(@as, 5537, 2u);
@@ -399,17 +399,17 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 5543, 1985u);
 		egu(@as, 7528, 1u);
 		egu(@as, 7529, 1999u);
-		__RET = __VPA0318CF38;
+		saved = __VPA0318CF38;
 		__VPA0318CF38 = -1;
 		efw();
-		__VPA0318CF38 = __RET;
+		__VPA0318CF38 = saved;
 		ehg(@as, 5543, @as, 13666, 12u);
 		ehg(@as, 5555, @as, 13678, 10u);
 		eha(@as, 5539, 70);
-		__RET = __VPA031A48D0;
+		saved = __VPA031A48D0;
 		__VPA031A48D0 = -1;
 		edo();
-		__VPA031A48D0 = __RET;
+		__VPA031A48D0 = saved;
 		return edk();
 	}
 
@@ -428,7 +428,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int edm() {
 		byte[] @as = ead;
-		int __RET;
+		int saved;
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
 		egu(@as, 5537, 2u);
@@ -439,10 +439,10 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 7528, 1u);
 		egu(@as, 7529, 1999u);
 		eha(@as, 5539, 78);
-		__RET = __VPA031A48D0;
+		saved = __VPA031A48D0;
 		__VPA031A48D0 = -1;
 		edo();
-		__VPA031A48D0 = __RET;
+		__VPA031A48D0 = saved;
 		return edn();
 	}
 
@@ -521,8 +521,8 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eee() {
 		byte[] @as = ead;
-		int __RET, saved;
-		byte[] __wv023BF9168 = new byte[48];
+		int saved, saved2;
+		byte[] work = new byte[48];
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
 		egu(@as, 5537, 2u);
@@ -532,24 +532,24 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 5543, 1985u);
 		egu(@as, 7528, 1u);
 		egu(@as, 7529, 1999u);
-		__RET = __VPA031B68F0;
+		saved = __VPA031B68F0;
 		__VPA031B68F0 = -1;
 		BeginShortRecordText();
-		__VPA031B68F0 = __RET;
+		__VPA031B68F0 = saved;
 		// The conversion reads 14256 after BeginShortRecordText has run (its chain rewrites 14256
 		// in ParseShortRecordText), so the order of these two steps matters.
-		cnvMF88TH(__wv023BF9168, 7, 9, 1, @as, 14256, 9, 3);
-		ehj(__wv023BF9168, 23, __wv023BF9168, 7, 9u, 31, 23, 8);
-		eio(__wv023BF9168, 32, __wv023BF9168, 23, 9u, 32, 8, 40);
+		cnvMF88TH(work, 7, 9, 1, @as, 14256, 9, 3);
+		ehj(work, 23, work, 7, 9u, 31, 23, 8);
+		eio(work, 32, work, 23, 9u, 32, 8, 40);
 		// Only 9 bytes of the converted value go to 5543. The remaining 1976 bytes are cleared
 		// from 5552, and 9 + 1976 = 1985, the same span cleared at the start.
-		ehg(@as, 5543, __wv023BF9168, 32, 9u);
+		ehg(@as, 5543, work, 32, 9u);
 		egu(@as, 5552, 1976u);
 		eha(@as, 5539, 70);
-		saved = __VPA031B71D8;
+		saved2 = __VPA031B71D8;
 		__VPA031B71D8 = -1;
 		eej();
-		__VPA031B71D8 = saved;
+		__VPA031B71D8 = saved2;
 		return eef();
 	}
 
@@ -568,7 +568,7 @@ public sealed partial class KQ0SAA41 : Program {
 	[COBOLDebugFieldReference("@D-INITIERING.$6FB544{;0}")]
 	private int eeh() {
 		byte[] @as = ead;
-		int __RET;
+		int saved;
 		egu(@as, 5528, 1u);
 		egu(@as, 5529, 8u);
 		egu(@as, 5537, 2u);
@@ -579,10 +579,10 @@ public sealed partial class KQ0SAA41 : Program {
 		egu(@as, 7528, 1u);
 		egu(@as, 7529, 1999u);
 		eha(@as, 5539, 78);
-		__RET = __VPA031B71D8;
+		saved = __VPA031B71D8;
 		__VPA031B71D8 = -1;
 		eej();
-		__VPA031B71D8 = __RET;
+		__VPA031B71D8 = saved;
 		return eei();
 	}
 

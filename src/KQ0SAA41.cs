@@ -23,9 +23,9 @@ public sealed partial class KQ0SAA41:Fujitsu.COBOL.Program {
 			// Each move gets its own slice of the 48-byte work buffer at workOffset (7, 23, 37, 1,
 			// 9), so the slices do not overlap.
 			cnv88.cnvMF88TH(work, workOffset, sourceLength, 1, __buf, source, sourceLength, 3);
-			int status = MVEDSM.MvsmZoneToZone(__buf, target, targetLength, work, workOffset, sourceLength, 1, 0, sourceLength);
+			int flags = MVEDSM.MvsmZoneToZone(__buf, target, targetLength, work, workOffset, sourceLength, 1, 0, sourceLength);
 			int sign = MVEDSM.MvsmSignForZone(__buf, target, targetLength, 5, 2, sourceLength, 1);
-			MVEDSM.MvsmSetSign(__buf, target, targetLength, work, workOffset, sourceLength, 5, 2, 0, true, (byte)status, (byte)sign);
+			MVEDSM.MvsmSetSign(__buf, target, targetLength, work, workOffset, sourceLength, 5, 2, 0, true, (byte)flags, (byte)sign);
 		}
 
 		egu(__buf, 9768, 12u);

@@ -140,12 +140,12 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
   [COBOLDebugFieldReference("@D-INITIERING.$139B544{;0}")]
   private int fmc()
   {
-    int saved;
-    // A nonzero saved value means an alternate exit point is active. It is stored in __SSS and 0
+    int status;
+    // A nonzero status means an alternate exit point is active. It is stored in __SSS and 0
     // is returned in place of continuing to fmd.
-    if ((saved = this.__VPA0372A464) != 0)
+    if ((status = this.__VPA0372A464) != 0)
     {
-      this.__SSS = saved;
+      this.__SSS = status;
       return 0;
     }
     return this.fmd();
@@ -160,10 +160,10 @@ public sealed partial class KQ0SAAB3 : Fujitsu.COBOL.Program
   [COBOLDebugFieldReference("@D-INITIERING.$139B544{;0}")]
   private int fme()
   {
-    int saved;
-    if ((saved = this.__VPA0372A4C8) != 0)
+    int status;
+    if ((status = this.__VPA0372A4C8) != 0)
     {
-      this.__SSS = saved;
+      this.__SSS = status;
       return 0;
     }
     return this.fmf();
