@@ -2,7 +2,6 @@ using Fujitsu.COBOL.Runtime.OmeLib;
 
 public sealed partial class KQ0SAA03 : Fujitsu.COBOL.Program
 {
-    // @D-INITIERING.$12AD544{;0}
     [Fujitsu.COBOL.COBOLDebugFieldReferenceAttribute("@D-INITIERING.$12AD544{;0}")]
     private int apl()
     {
